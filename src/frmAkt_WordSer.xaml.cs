@@ -1,0 +1,533 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using combit.ListLabel22;
+using Microsoft.Office.Interop.Word;
+
+namespace CalreVio
+{
+  /// <summary>
+  /// Interaction logic for frmAkt_WordSer.xaml
+  /// </summary>
+  public partial class frmAkt_WordSer : System.Windows.Window
+  {
+    private EvdaTroEntities EntitiesString;
+    private bool GlobalArch;
+    private bool PersUeber;
+    private bool StammGruppe;
+    private bool StammKontaktart;
+    private bool StammOrdner;
+    private bool StammProj1;
+    private int User;
+    private string SaveDoc;
+    private string Speichern;
+    private Document doc;
+
+    public frmAkt_WordSer()
+    {
+      InitializeComponent();
+
+      // The user number comes from the app settings. A missing key converts to 0.
+      this.User = Convert.ToInt32(ConfigurationManager.AppSettings["User"]);
+
+      this.txtNrAdr.Visibility = System.Windows.Visibility.Hidden;
+      this.txtNrAdrAP.Visibility = System.Windows.Visibility.Hidden;
+      this.txtADatum.Text = DateTime.Now.ToShortDateString();
+      this.txtAZeit.Text = DateTime.Now.ToShortTimeString();
+
+      // The template root folder is a per-user setting. It prefixes every folder and document path
+      // on this form.
+      this.lblPfadVorl.Content = basAbfragen.gPersInfo1(this.User, "Word Vorlagen");
+      this.cboUser.SelectedValue = this.User;
+      this.pZugriff();
+      this.pCenterWindowOnScreen();
+      this.pCBOFill1();
+      this.pKontaktVorgabe();
+
+      // The setting "Ja" means activities start out open, so "Erledigt" is left unchecked.
+      if (basAbfragen.gPersInfo1(this.User, "Aktivitäten - Offen Standard") == "Ja")
+      {
+        this.chkErl.IsChecked = new bool?(false);
+      }
+      else
+      {
+        this.chkErl.IsChecked = new bool?(true);
+      }
+    }
+
+    private void cmdClose_Click(object sender, RoutedEventArgs e)
+    {
+      this.Close();
+    }
+
+    private void cmdWord_Click(object sender, RoutedEventArgs e)
+    {
+      if (string.IsNullOrEmpty(this.cboOrdner.Text))
+      {
+        int num1 = (int) System.Windows.MessageBox.Show("Sie müssen einen Ordner auswählen!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        this.cboOrdner.Focus();
+      }
+      else if (string.IsNullOrEmpty(this.cboDokument.Text))
+      {
+        int num2 = (int) System.Windows.MessageBox.Show("Sie müssen ein Dokument auswählen!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        this.cboDokument.Focus();
+      }
+      else
+      {
+        // The flag is reset on every run, so a "No" answer never reuses an earlier "Yes".
+        this.Speichern = null;
+        if (System.Windows.MessageBox.Show("Wollen Sie den Brief als Aktivität hinterlegen ?", "HINWEIS!", MessageBoxButton.YesNo, MessageBoxImage.Exclamation) == MessageBoxResult.Yes)
+        {
+          // A subject is required only when the letter is recorded as an activity. A plain merge
+          // goes ahead without one.
+          if (string.IsNullOrEmpty(this.txtBetreff.Text))
+          {
+            int num3 = (int) System.Windows.MessageBox.Show("Sie müssen ein Betreff eingeben!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+            this.txtBetreff.Focus();
+            return;
+          }
+          this.Speichern = "1";
+        }
+        string fileName1 = this.lblPfadVorl.Content + "\\" + this.cboOrdner.Text + "\\" + this.cboDokument.Text;
+        string str1 = basAbfragen.gPersInfo1(this.User, "List & Label Pfad");
+        // The export data is whatever the grid currently holds, as filled by dgDatenFill when the
+        // window loads. Every row in the grid becomes one merge record.
+        ListLabel listLabel1 = new ListLabel() { LicensingInfo = "<LL_LICENSING_INFO>", DataSource = this.dgDaten.ItemsSource };
+        // The spreadsheet is written to a fixed path that line 185 reopens as the merge source.
+        // Both paths must stay identical, and the export must finish before Word opens the file.
+        ExportConfiguration exportConfiguration = new ExportConfiguration(LlExportTarget.Xltx, "c:\\rwedv\\export.xlsx", str1 + "Export\\Export.lst");
+        listLabel1.ExportOptions.Add(LlExportOption.AutoPageNumbersUpdate, "0");
+        listLabel1.ExportOptions.Add(LlExportOption.XltxLaneNames, "1");
+        exportConfiguration.ShowResult = false;
+        listLabel1.Export(exportConfiguration);
+        try
+        {
+          Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
+          this.doc = wordApp.Documents.Add((object) fileName1);
+          this.doc.MailMerge.MainDocumentType = WdMailMergeMainDocType.wdFormLetters;
+          MailMerge mailMerge = this.doc.MailMerge;
+          string filename = "c:\\rwedv\\export.xlsx";
+          object missing1 = (object) Type.Missing;
+          object obj1 = (object) false;
+          object obj2 = (object) true;
+          object obj3 = (object) true;
+          object missing2 = (object) Type.Missing;
+          object missing3 = (object) Type.Missing;
+          object missing4 = (object) Type.Missing;
+          object missing5 = (object) Type.Missing;
+          object missing6 = (object) Type.Missing;
+          object missing7 = (object) Type.Missing;
+          object missing8 = (object) Type.Missing;
+          object missing9 = (object) Type.Missing;
+          object missing10 = (object) Type.Missing;
+          object missing11 = (object) Type.Missing;
+          object missing12 = (object) Type.Missing;
+          // Positional arguments after the file name are Format, ConfirmConversions = false,
+          // ReadOnly = true and LinkToSource = true, so Word opens the exported sheet without a
+          // conversion prompt and does not write to it.
+          mailMerge.OpenDataSource(filename, ref missing1, ref obj1, ref obj2, ref obj3, ref missing2, ref missing3, ref missing4, ref missing5, ref missing6, ref missing7, ref missing8, ref missing9, ref missing10, ref missing11, ref missing12);
+          // Bookmarks are filled in the template before the merge runs, so their text is copied
+          // into every merged letter.
+          this.pTextmarke("UnsereZeichen", this.txtUnsereZeichen.Text);
+          this.pTextmarke("IhreZeichen", this.txtIhreZeichen.Text);
+          this.pTextmarke("Betreff", this.txtBetreff.Text);
+          this.pTextmarke("Bemerkung1", this.txtBemerkung1.Text);
+          // The Kuerzel bookmark receives the "Unsere Zeichen" text, not a separate field.
+          this.pTextmarke("Kuerzel", this.txtUnsereZeichen.Text);
+          this.pTextmarke("BearbeiterNachname", this.txtUserNachname.Text);
+          // BearbeiterName and BearbeiterNachname both receive the last name, so templates may use
+          // either bookmark.
+          this.pTextmarke("BearbeiterName", this.txtUserNachname.Text);
+          this.pTextmarke("BearbeiterVorname", this.txtUserVorname.Text);
+          this.pTextmarke("Zusatz", this.txtUserZusatz.Text);
+          this.pTextmarke("AngestelltAls", this.txtUserAngestelltAls.Text);
+          if (this.Speichern == "1")
+          {
+            // The save path is built from the group and the document number. The same document
+            // number is stored with the activity below, which links the record to the file.
+            this.SaveDoc = basAbfragen.gPfadWord(this.cboGrp.Text, this.txtDokNr.Text);
+            this.doc.MailMerge.Destination = WdMailMergeDestination.wdSendToNewDocument;
+            MailMerge mailMerge1 = this.doc.MailMerge;
+            object flag1 = (object) true;
+            // The merge goes to a new document. That new document becomes Word's active document,
+            // which the next line picks up for saving.
+            mailMerge1.Execute(ref flag1);
+            Document activeDocument = wordApp.ActiveDocument;
+            object fileName2 = (object) this.SaveDoc;
+            object missing13 = (object) Type.Missing;
+            object missing14 = (object) Type.Missing;
+            object missing15 = (object) Type.Missing;
+            object missing16 = (object) Type.Missing;
+            object missing17 = (object) Type.Missing;
+            object missing18 = (object) Type.Missing;
+            object missing19 = (object) Type.Missing;
+            object missing20 = (object) Type.Missing;
+            object missing21 = (object) Type.Missing;
+            object missing22 = (object) Type.Missing;
+            object missing23 = (object) Type.Missing;
+            object missing24 = (object) Type.Missing;
+            object missing25 = (object) Type.Missing;
+            object missing26 = (object) Type.Missing;
+            object missing27 = (object) Type.Missing;
+            activeDocument.SaveAs(ref fileName2, ref missing13, ref missing14, ref missing15, ref missing16, ref missing17, ref missing18, ref missing19, ref missing20, ref missing21, ref missing22, ref missing23, ref missing24, ref missing25, ref missing26, ref missing27);
+            wordApp.Activate();
+            DateTime minValue;
+            // An empty picker or a 1900-01-01 value, with or without a time, all map to the same
+            // 1900 date. That value is what gets stored when no follow-up date is chosen.
+            if (this.txtWV.Text == null || this.txtWV.Text == "01.01.1900 00:00" || (this.txtWV.Text == "01.01.1900" || this.txtWV.Text == ""))
+            {
+              minValue = Convert.ToDateTime("01.01.1900 00:00");
+            }
+            else
+            {
+              minValue = Convert.ToDateTime(this.txtWV.Text);
+            }
+            try
+            {
+              using (this.EntitiesString = new EvdaTroEntities())
+              {
+                // Each date, time and combo value is converted here, so an unparsable date or time
+                // text throws. The inner catch only shows the message; the letter has already been
+                // saved at this point.
+                this.EntitiesString.qryAkt_WordSer(new int?(this.User), new int?(Convert.ToInt32(this.cboKontaktart.SelectedValue)), new DateTime?(Convert.ToDateTime(this.txtADatum.Text)), new DateTime?(Convert.ToDateTime(this.txtAZeit.Text)), this.chkErl.IsChecked, this.chkBer.IsChecked, new DateTime?(minValue), new int?(Convert.ToInt32(this.cboProj1.SelectedValue)), new int?(Convert.ToInt32(this.cboProj2.SelectedValue)), this.txtBetreff.Text, this.txtBemerkung1.Text, this.txtDokNr.Text, new int?(Convert.ToInt32(this.cboGrp.SelectedValue)));
+              }
+            }
+            catch (Exception ex)
+            {
+              int num4 = (int) System.Windows.MessageBox.Show(ex.Message);
+            }
+          }
+          else
+          {
+            this.doc.MailMerge.Destination = WdMailMergeDestination.wdSendToNewDocument;
+            MailMerge mailMerge2 = this.doc.MailMerge;
+            object missing = (object) true;
+            mailMerge2.Execute(ref missing);
+            this.doc.Activate();
+          }
+        }
+        catch (Exception ex)
+        {
+          int num4 = (int) System.Windows.MessageBox.Show(ex.Message);
+        }
+      }
+    }
+
+    private void cmdCBORefresh_Click(object sender, RoutedEventArgs e)
+    {
+      object obj1 = this.cboKontaktart.SelectedValue;
+      object obj2 = this.cboGrp.SelectedValue;
+      object obj3 = this.cboUser.SelectedValue;
+      object obj4 = this.cboOrdner.SelectedValue;
+      object obj5 = this.cboProj1.SelectedValue;
+      object obj6 = this.cboProj2.SelectedValue;
+      // The order matters. Proj1 must be restored before pCBOFill2, because that method loads
+      // Proj2 for the selected Proj1 and resets Proj2 to 0. Proj2 is restored only after that.
+      this.pCBOFill1();
+      this.cboProj1.SelectedValue = obj5;
+      this.pCBOFill2();
+      this.cboKontaktart.SelectedValue = obj1;
+      this.cboGrp.SelectedValue = obj2;
+      this.cboUser.SelectedValue = obj3;
+      this.cboProj2.SelectedValue = obj6;
+      this.cboOrdner.SelectedValue = obj4;
+      // Reloading the document list keeps cboDokument in step with the restored folder.
+      this.pOrdnerOpen();
+    }
+
+    private void cmdOrdner_Click(object sender, RoutedEventArgs e)
+    {
+      string path = this.lblPfadVorl.Content.ToString();
+      // A missing template folder is ignored silently, and no Explorer window opens.
+      if (!Directory.Exists(path))
+        return;
+      Process.Start("explorer.exe", path);
+    }
+
+    private void cboGrp_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+    {
+      try
+      {
+        // Each master-data form opens only if the matching access flag loaded in pZugriff is set.
+        if (!this.StammGruppe)
+        {
+          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        }
+        else
+          new frmStammGruppe().Show();
+      }
+      catch (Exception ex)
+      {
+        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+      }
+    }
+
+    private void cboKontaktart_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+    {
+      try
+      {
+        if (!this.StammKontaktart)
+        {
+          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        }
+        else
+          new frmStammKontaktart().Show();
+      }
+      catch (Exception ex)
+      {
+        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+      }
+    }
+
+    private void cboOrdner_LostFocus(object sender, RoutedEventArgs e)
+    {
+      this.pOrdnerOpen();
+    }
+
+    private void cboOrdner_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+    {
+      try
+      {
+        if (!this.StammOrdner)
+        {
+          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        }
+        else
+          new frmStammOrdner().Show();
+      }
+      catch (Exception ex)
+      {
+        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+      }
+    }
+
+    private void cboProj1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+    {
+      try
+      {
+        if (!this.StammProj1)
+        {
+          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        }
+        else
+          new frmStammProj1().Show();
+      }
+      catch (Exception ex)
+      {
+        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+      }
+    }
+
+    private void cboProj1_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    {
+      this.pCBOFill2();
+    }
+
+    private void cboUser_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+    {
+      try
+      {
+        if (!this.PersUeber)
+        {
+          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        }
+        else
+          new frmPers_Ueber().Show();
+      }
+      catch (Exception ex)
+      {
+        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+      }
+    }
+
+    private void dgDatenFill()
+    {
+      // The result is materialised with ToList before the context is disposed, so the grid does
+      // not query a closed context.
+      using (this.EntitiesString = new EvdaTroEntities())
+        this.dgDaten.ItemsSource = (IEnumerable) this.EntitiesString.qryAdr_ListeAusw("YYYYYYYYY", new int?(this.User), new int?(this.User), new int?(0)).ToList<qryAdr_ListeAusw_Result>();
+    }
+
+    private void OnKeyDownHandler(object sender, KeyEventArgs e)
+    {
+      // F2 runs the same path as the Word button, and F12 closes the window.
+      if (e.Key == Key.F2)
+      {
+        this.cmdWord_Click((object) this.cmdWord, e);
+      }
+      else
+      {
+        if (e.Key != Key.F12)
+          return;
+        this.Close();
+      }
+    }
+
+    private void cboDokument_SelectionChanged(object sender, SelectionChangedEventArgs e)
+    {
+      if (this.cboDokument.SelectedValue == null)
+        return;
+      // Choosing a document fills the subject with its file name. The user can still overwrite it.
+      this.txtBetreff.Text = this.cboDokument.SelectedValue.ToString();
+    }
+
+    private void pCBOFill1()
+    {
+      using (this.EntitiesString = new EvdaTroEntities())
+      {
+        this.cboKontaktart.ItemsSource = (IEnumerable) this.EntitiesString.qryCBOKontaktart().ToList<qryCBOKontaktart_Result>();
+        this.cboKontaktart.DisplayMemberPath = "Kuerzel";
+        this.cboKontaktart.SelectedValuePath = "cntNr";
+        this.cboGrp.ItemsSource = (IEnumerable) this.EntitiesString.qryCBOGruppe(new int?(this.User), new bool?(this.GlobalArch), "Alle").ToList<qryCBOGruppe_Result>();
+        this.cboGrp.DisplayMemberPath = "strTitel";
+        this.cboGrp.SelectedValuePath = "cntNr";
+        this.cboUser.ItemsSource = (IEnumerable) this.EntitiesString.qryCBOUser().ToList<qryCBOUser_Result>();
+        this.cboUser.DisplayMemberPath = "Kuerzel";
+        this.cboUser.SelectedValuePath = "cntNr";
+        this.cboOrdner.ItemsSource = (IEnumerable) this.EntitiesString.qryCBOOrdner().ToList<qryCBOOrdner_Result>();
+        this.cboOrdner.DisplayMemberPath = "Ordner";
+        this.cboOrdner.SelectedValuePath = "cntNr";
+        // An "Ohne" entry with cntNr 0 is put first, so the value 0 set in Window_Loaded matches
+        // an item and means no project.
+        this.cboProj1.ItemsSource = (IEnumerable) ((IEnumerable<qryCBOProj1_Result>) new qryCBOProj1_Result[1]
+        {
+          new qryCBOProj1_Result() { Projekt = "Ohne", cntNr = 0 }
+        }).Concat<qryCBOProj1_Result>((IEnumerable<qryCBOProj1_Result>) this.EntitiesString.qryCBOProj1(new int?(this.User)));
+        this.cboProj1.DisplayMemberPath = "Projekt";
+        this.cboProj1.SelectedValuePath = "cntNr";
+      }
+    }
+
+    private void pCBOFill2()
+    {
+      // The old list is cleared first, so a failing query leaves Proj2 empty instead of showing
+      // entries from the previous Proj1.
+      this.cboProj2.ItemsSource = (IEnumerable) "";
+      int num = Convert.ToInt32(this.cboProj1.SelectedValue);
+      using (this.EntitiesString = new EvdaTroEntities())
+      {
+        this.cboProj2.ItemsSource = (IEnumerable) ((IEnumerable<qryCBOProj2_Result>) new qryCBOProj2_Result[1]
+        {
+          new qryCBOProj2_Result() { Projekt = "Ohne", cntNr = 0 }
+        }).Concat<qryCBOProj2_Result>((IEnumerable<qryCBOProj2_Result>) this.EntitiesString.qryCBOProj2(new int?(num), new int?(this.User)));
+        this.cboProj2.DisplayMemberPath = "Projekt";
+        this.cboProj2.SelectedValuePath = "cntNr";
+      }
+      // Every change of Proj1 sets Proj2 back to "Ohne".
+      this.cboProj2.SelectedValue = (object) 0;
+    }
+
+    private void pCenterWindowOnScreen()
+    {
+      double primaryScreenWidth = SystemParameters.PrimaryScreenWidth;
+      double primaryScreenHeight = SystemParameters.PrimaryScreenHeight;
+      double width = this.Width;
+      double height = this.Height;
+      // For example, a 1920-pixel-wide screen and the 900-wide window give Left = 960 - 450 = 510.
+      this.Left = primaryScreenWidth / 2.0 - width / 2.0;
+      this.Top = primaryScreenHeight / 2.0 - height / 2.0;
+    }
+
+    private void pDatenAuslesenUser()
+    {
+      using (this.EntitiesString = new EvdaTroEntities())
+      {
+        // Requires a staff row whose cntNr equals User. If none is found, data is null and the
+        // text assignments throw.
+        var data = this.EntitiesString.tblStammPers.Where(p => p.cntNr == this.User).Select(p => new
+        {
+          strNachname = p.strNachname,
+          strVorname = p.strVorname,
+          memoZusatz = p.memoZusatz,
+          strTaetigkeit = p.strTaetigkeit
+        }).FirstOrDefault();
+        this.txtUserNachname.Text = data.strNachname;
+        this.txtUserVorname.Text = data.strVorname;
+        this.txtUserZusatz.Text = data.memoZusatz;
+        this.txtUserAngestelltAls.Text = data.strTaetigkeit;
+      }
+    }
+
+    private void pKontaktVorgabe()
+    {
+      using (this.EntitiesString = new EvdaTroEntities())
+      {
+        // Requires at least one contact type with boolBriefEx set. If none exists, FirstOrDefault
+        // yields null and reading cntNr throws.
+        int num = this.EntitiesString.tblStammKontaktart.Where(p => p.boolBriefEx == true).Select(p => new { cntNr = p.cntNr }).FirstOrDefault().cntNr;
+        this.cboKontaktart.SelectedValue = (object) num;
+      }
+    }
+
+    private void pOrdnerOpen()
+    {
+      string text = this.cboOrdner.Text;
+      // An empty folder text leaves the document list as it is.
+      if (!(text != ""))
+        return;
+      string path = this.lblPfadVorl.Content + text + "\\";
+      if (Directory.Exists(this.lblPfadVorl.Content + text))
+      {
+        this.lblDokument.Visibility = System.Windows.Visibility.Visible;
+        this.cboDokument.Visibility = System.Windows.Visibility.Visible;
+        this.cboDokument.Items.Clear();
+        // Every file in the folder is offered, whatever its type. Only names are listed; the full
+        // path is built again when Word is started.
+        foreach (FileSystemInfo file in new DirectoryInfo(path).GetFiles())
+          this.cboDokument.Items.Add((object) file.Name);
+      }
+      else
+      {
+        int num = (int) System.Windows.MessageBox.Show("Der Ordner ist nicht vorhanden!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+      }
+    }
+
+    private void pZugriff()
+    {
+      using (this.EntitiesString = new EvdaTroEntities())
+      {
+        // Requires an access row for the configured user. If the row is missing, data is null and
+        // the assignments below throw.
+        var data = this.EntitiesString.tblStammPersZugriff.Where(p => p.lngUser == this.User).Select(p => new
+        {
+          boolPersUeber = p.boolPersUeber,
+          boolStammGruppe = p.boolStammGruppe,
+          boolStammKontaktart = p.boolStammKontaktart,
+          boolStammOrdner = p.boolStammOrdner,
+          boolStammProj1 = p.boolStammProj1,
+          boolGlobalArch = p.boolGlobalArch
+        }).FirstOrDefault();
+        this.PersUeber = Convert.ToBoolean(data.boolPersUeber);
+        this.StammGruppe = Convert.ToBoolean(data.boolStammGruppe);
+        this.StammKontaktart = Convert.ToBoolean(data.boolStammKontaktart);
+        this.StammOrdner = Convert.ToBoolean(data.boolStammOrdner);
+        this.StammProj1 = Convert.ToBoolean(data.boolStammProj1);
+        this.GlobalArch = Convert.ToBoolean(data.boolGlobalArch);
+      }
+    }
+
+    private void Window_Loaded(object sender, RoutedEventArgs e)
+    {
+      this.cboGrp.Text = basAbfragen.gPersInfo1(this.User, "Standard Gruppe");
+      // The document number is the current time to the millisecond, 17 digits. It is set once per
+      // window, so repeated letters from the same window share it.
+      this.txtDokNr.Text = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+      // The document list stays hidden until a valid folder has been opened in pOrdnerOpen.
+      this.lblDokument.Visibility = System.Windows.Visibility.Hidden;
+      this.cboDokument.Visibility = System.Windows.Visibility.Hidden;
+      this.pDatenAuslesenUser();
+      this.dgDatenFill();
+      // 0 selects the "Ohne" entries put in front of both project lists.
+      this.cboProj1.SelectedValue = (object) 0;
+      this.cboProj2.SelectedValue = (object) 0;
+    }
+  }
+}

@@ -1,0 +1,35 @@
+using System;
+
+namespace CalreVio
+{
+    /// <summary>
+    /// Activity row for the project query. It equals the list row plus Proj2, which is a string
+    /// here while the full row holds the project numbers as lngProj1 and lngProj2.
+    /// </summary>
+    public class qryAkt_Proj_Result
+    {
+        public int cntNr { get; set; }
+        public Nullable<System.DateTime> dateADatum { get; set; }
+        public Nullable<System.DateTime> dateAZeit { get; set; }
+        public Nullable<System.DateTime> dateEZeit { get; set; }
+        public Nullable<System.TimeSpan> dateDauer { get; set; }
+        public Nullable<System.TimeSpan> datePause { get; set; }
+        public Nullable<System.DateTime> dateWV { get; set; }
+        public string strBetreff { get; set; }
+        public string strAP { get; set; }
+        public string Bearbeiter { get; set; }
+        public string strKuerzel { get; set; }
+        public string strProjekt { get; set; }
+        public Nullable<bool> boolErl { get; set; }
+        public Nullable<bool> boolBer { get; set; }
+        public Nullable<bool> boolRE { get; set; }
+        public Nullable<bool> boolFB { get; set; }
+        public Nullable<int> lngNrAdr { get; set; }
+        public Nullable<int> lngNrAdrAP { get; set; }
+        public string strEntryID { get; set; }
+        public Nullable<byte> byteEntryIDInfo { get; set; }
+        public string strMatchcode { get; set; }
+        public string strTitel { get; set; }
+        public string Proj2 { get; set; }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+
+namespace CalreVio
+{
+    /// <summary>
+    /// Staff master record holding personal data and credentials.
+    /// </summary>
+    public class tblStammPers
+    {
+        /// <summary>
+        /// Row-version bytes for concurrency checks.
+        /// </summary>
+        public byte[] SSMA_TimeStamp { get; set; }
+        public int cntNr { get; set; }
+        public Nullable<bool> boolVertreter { get; set; }
+        public Nullable<bool> boolZugriff { get; set; }
+        public string strKuerzel { get; set; }
+        /// <summary>
+        /// Stored as a plain string property; any handling of it happens outside this record.
+        /// </summary>
+        public string strPassword { get; set; }
+        public string strPersNr { get; set; }
+        public string strMatchcode { get; set; }
+        public string strNachname { get; set; }
+        public string strVorname { get; set; }
+        public string strNachnameGeb { get; set; }
+        public string strStrasse { get; set; }
+        public string strStrasseLand { get; set; }
+        public string strStrassePLZ { get; set; }
+        public string strStrasseOrt { get; set; }
+        public string strTel1 { get; set; }
+        public string strTel2 { get; set; }
+        public string strEmail1 { get; set; }
+        public string strTaetigkeit { get; set; }
+        public string strAbteilung { get; set; }
+        public string strBerufsbezeichnung { get; set; }
+        /// <summary>
+        /// Nullable birth date.
+        /// </summary>
+        public Nullable<System.DateTime> dateGebDatum { get; set; }
+        public string strGebOrt { get; set; }
+        public string memoZusatz { get; set; }
+        public string memoEmailFuss { get; set; }
+        public string memoBemerkung1 { get; set; }
+        public string strPfadBild { get; set; }
+        public string memoToDo { get; set; }
+    }
+}
