@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Configuration;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows;
 using System.Xml;
@@ -10,8 +9,6 @@ using sevSoft;
 using System.Text;
 using System.Net;
 using System.Windows.Controls;
-using MindFusion.Scheduling.Wpf;
-using MindFusion.Scheduling;
 using System.Diagnostics;
 using System.Globalization;
 

@@ -7,11 +7,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using sevSoft;
 using System.Windows.Media.Animation;
-using MindFusion.Scheduling.Wpf;
-using MindFusion.Scheduling;
-using System.Data.SqlClient;
 
 namespace CalreVio
 {
