@@ -743,4 +743,59 @@ CREATE TABLE tblVerm (
   boolGoBD BIT
 );
 
-INSERT INTO tblStammPers (cntNr, strKuerzel, strMatchcode, strNachname) VALUES (1, 'ADM', 'Administrator', 'Administrator');
+-- User 1 and its rights
+INSERT INTO tblStammPers (cntNr, strKuerzel, strMatchcode, strNachname, strVorname, boolZugriff) VALUES (1, 'ADM', 'Administrator', 'Administrator', '', 1);
+INSERT INTO tblStammPersZugriff (lngUser, boolAdr, boolAdrAdd, boolAdrEdit, boolAdrDel, boolAdrUFAdd, boolAdrUFEdit, boolAdrUFDel, boolAdrArchiv, boolAdrAdrArt, boolAdrAkt, boolAdrAP, boolAdrArch, boolAdrBank, boolAdrBem, boolAdrDatei, boolAdrLeih, boolAdrNetz, boolAdrProj, boolAdrZert, boolAdrZugang, boolAdrZuord, boolAdrDup, boolAdrGesp, boolAdrGespInfo, boolAdrGeb, boolAdrListeAusw, boolAdrUeber, boolAdrZertListe, boolAkt, boolAktAdd, boolAktEdit, boolAktDel, boolAktEMail, boolAktFibu, boolAktMicro, boolAktOffen, boolAktProj, boolAktTel, boolAktTelAnk, boolAktTelListe, boolAktTimer, boolAktUeber, boolAktUeberUser, boolAktWord, boolAktWV, boolStammAdd, boolStammEdit, boolStammDel, boolStammLokal, boolStammZentral, boolStammAdrArt, boolStammAdrArtWechsel, boolStammAnreden, boolStammArtikel, boolStammArtikelDatei, boolStammArtikelAdrPreis, boolStammBLZ, boolStammEinheit, boolStammFakturaNrKreis, boolStammOrdner, boolStammGruppe, boolStammKontaktart, boolStammLand, boolStammMwSt, boolStammNetz, boolStammPers, boolStammPersAZeit, boolStammPersConfig, boolStammPersGruppe, boolStammPersStamm, boolStammPersZugriff, boolStammPersZugriffModule, boolStammPersZuschlag, boolStammPLZOrt, boolStammProj1, boolStammProj2, boolStammProjBet, boolStammStatus, boolStammTextbau, boolStammVersandart, boolStammZahlart, boolStammZert, boolStammZugangRubrik, boolFaktAdd, boolFaktEdit, boolFaktDel, boolFaktAB, boolFaktAG, boolFaktGU, boolFaktRE, boolGlobalImExport, boolGlobalUserAend, boolGlobalMaps, boolPersAllg, boolPersUeber, boolProt, boolProtAdd, boolProtEdit, boolProtDel, boolProtListe, boolOrdner, boolFaktVE, boolAdrGebInfo, boolGlobalArch, boolAdrDSGVO, boolStammDSGVO)
+VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);
+INSERT INTO tblStammPersZugriffModule (lngUser, boolVerm, boolVermAdd, boolVermEdit, boolVermDel, boolVermCopy, boolVermAuftragListe, boolVermFakturaRE, boolVermScheine, boolVermStammAdd, boolVermStammEdit, boolVermStammDel, boolVermStammArtikel, boolVermStammFzgArt, boolFBAdr, boolFBAdrUFAdd, boolFBAdrUFEdit, boolFBAdrUFDel, boolFBAdrFibu, boolFBAdrKursBreak, boolFBAdrPPTKJP, boolFBAdrPrkt, boolFBAdrPrktTln, boolFBAdrSup, boolFBAdrTerm, boolFBFilter, boolFBStammAdd, boolFBStammEdit, boolFBStammDel, boolFBStammBereich, boolFBStammKalender, boolFBStammKursInfo, boolFBStammRaum, boolFBStammStatusVertrag, boolFBStammTerm, boolFBStammTermTexte, boolFBStammTermVer, boolLeihAdr, boolLeihMahn, boolLeihListe, boolLeihverkehr, boolLeihStammAdd, boolLeihStammEdit, boolLeihStammDel, boolLeihStammArtikel, boolLeihStammBereich, boolLeihStammHist, boolFBMySQL)
+VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);
+
+-- Settings of user 1 (basAbfragen.gPersInfo1/gPersInfo2)
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon01', 'Adressen', '1');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon02', 'Adressen FB', '2');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon03', 'Neue Aktivität', '3');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon04', 'Aktivitäten', '4');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon05', 'Word', '5');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon06', 'E-Mail', '8');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon07', 'Aktivitäten - Liste', '20');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon08', 'Aktivitäten - Offen', '22');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon09', 'Wiedervorlagen', '25');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon10', 'Telefon', '31');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon11', 'Geburtstage', '14');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Ribbon12', 'Timer', '33');
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'WV - Erinnerungsfenster', 'Ja', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'WV - Erinnerung alle (x) Minuten', '00:15:00', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'List & Label Pfad', 'C:\CalreVio\Listen\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'List & Label Designer', 'Nein', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Word Briefe', 'C:\CalreVio\Briefe\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Word Briefe Privat', 'C:\CalreVio\Briefe\Privat\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Word Vorlagen', 'C:\CalreVio\Vorlagen\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'E-Mail Pfad Ablage Posteingang', 'C:\CalreVio\EMail\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'E-Mail Pfad Ablage Posteingang Privat', 'C:\CalreVio\EMail\Privat\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'E-Mail Versand', 'Nein', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'E-Mail Versand Empfänger', '', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Pfad zur Ablage Adresse', 'C:\CalreVio\Ablage\Adressen\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Pfad zur Ablage Artikel', 'C:\CalreVio\Ablage\Artikel\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Pfad zur Ablage Auftrag', 'C:\CalreVio\Ablage\Auftraege\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Pfad zur Ablage Vermittlung - Scheine', 'C:\CalreVio\Ablage\Scheine\', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Favoritenliste Global', 'Nein', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Adressen - Filter Vorgabe', 'strMatchcode', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Aktivitäten - Offen Standard', 'Nein', NULL);
+INSERT INTO tblStammPersConfig (lngUser, strBeschreibung, strInfo1, strInfo2) VALUES (1, 'Standard Gruppe', 'Alle', NULL);
+
+-- Central settings (basAbfragen.gZentralInfo1)
+INSERT INTO tblStammZentral (strBeschreibung, strInfo1, boolSichtbar) VALUES ('Version Server', '1.0.0.026', 1);
+INSERT INTO tblStammZentral (strBeschreibung, strInfo1, boolSichtbar) VALUES ('Lizenz - AP Benutzt', '0', 1);
+INSERT INTO tblStammZentral (strBeschreibung, strInfo1, boolSichtbar) VALUES ('Lizenz - AP Verfügbar', '5', 1);
+INSERT INTO tblStammZentral (strBeschreibung, strInfo1, boolSichtbar) VALUES ('Leihverkehr - Leihfrist', '14', 1);
+INSERT INTO tblStammZentral (strBeschreibung, strInfo1, boolSichtbar) VALUES ('MatchcodeAdr', 'Name, Ort', 1);
+INSERT INTO tblStammZentral (strBeschreibung, strInfo1, boolSichtbar) VALUES ('Vermittlung - DispoNr', '0', 1);
+
+-- Groups, salutations, number series
+INSERT INTO tblStammGruppe (strTitel) VALUES ('Alle');
+INSERT INTO tblStammGruppe (strTitel) VALUES ('Privat');
+INSERT INTO tblStammAnreden (strAnrede, boolVorname, boolNachname) VALUES ('Herr', 0, 1);
+INSERT INTO tblStammAnreden (strAnrede, boolVorname, boolNachname) VALUES ('Frau', 0, 1);
+INSERT INTO tblStammAnreden (strAnrede, boolVorname, boolNachname) VALUES ('Firma', 0, 0);
+INSERT INTO tblStammFakturaNrKreis (strBereich, strTitel, intBereichNr) VALUES ('Debitor-Nr', 'Standard', 10000);
+INSERT INTO tblStammFakturaNrKreis (strBereich, strTitel, intBereichNr) VALUES ('Kreditor-Nr', 'Standard', 70000);
