@@ -27,9 +27,19 @@ namespace CalreVio
         protected WrapPanel pnlKopf, pnlFuss;
         protected Button cmdSave, cmdRefresh, cmdClose;
         private readonly bool Editierbar;
+        private bool OhneAdresse;
         private readonly DockPanel pnlHaupt;
 
         protected static int Nr(string s) => int.TryParse(s, out var n) ? n : 0;
+
+        /// <summary>adr-filter (WINDOWS.md §2): Nr 0 is an unsaved address; the grid then stays empty and read-only.</summary>
+        protected int AdrFilter(string strAdrNr)
+        {
+            int Adr = Nr(strAdrNr);
+            OhneAdresse = Adr == 0;
+            if (OhneAdresse) dgDaten.IsReadOnly = true;
+            return Adr;
+        }
 
         protected frmBasis(string title, bool editable)
         {
@@ -103,7 +113,7 @@ namespace CalreVio
             {
                 IEnumerable Rows = LoadRows();
                 dgDaten.ItemsSource = Rows;
-                lblAnzahl.Content = "Anzahl: " + (Rows == null ? 0 : Rows.Cast<object>().Count());
+                lblAnzahl.Content = OhneAdresse ? "Keine gespeicherte Adresse" : "Anzahl: " + (Rows == null ? 0 : Rows.Cast<object>().Count());
             }
             catch (Exception ex)
             {
