@@ -103,6 +103,12 @@ CREATE TABLE tblAdrAP (
   boolTel3 BIT,
   boolEmail1 BIT
 );
+CREATE TABLE tblAdrAdrArt (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngKuerzel INT
+);
 CREATE TABLE tblAdrAkt (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -144,6 +150,51 @@ CREATE TABLE tblAdrAkt (
   lngNrVerm INT,
   boolFBZur BIT
 );
+CREATE TABLE tblAdrArch (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngBer1 INT,
+  lngBer2 INT,
+  intArchivJahr INT,
+  intVernJahr INT,
+  strLagerort NVARCHAR,
+  memoBemerkung NVARCHAR
+);
+CREATE TABLE tblAdrBank (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  strBank NVARCHAR,
+  strPLZ NVARCHAR,
+  strOrt NVARCHAR,
+  strBIC NVARCHAR,
+  strIBAN NVARCHAR,
+  boolEinzug BIT
+);
+CREATE TABLE tblAdrBem (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  dateDatum DATETIME,
+  strBetreff NVARCHAR,
+  memoBemerkung1 NVARCHAR,
+  boolArchiv BIT,
+  lngUser INT,
+  lngGrp INT
+);
+CREATE TABLE tblAdrDSGVO (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrAdrAP INT,
+  lngNrInfo INT,
+  boolInfo BIT,
+  dateInfo DATETIME,
+  boolDirekt BIT,
+  strDatenErhaltenVon NVARCHAR,
+  memoBemerkung1 NVARCHAR
+);
 CREATE TABLE tblAdrDatei (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -153,6 +204,33 @@ CREATE TABLE tblAdrDatei (
   strBetreff NVARCHAR,
   strPfad NVARCHAR,
   lngUser INT
+);
+CREATE TABLE tblAdrFBFibu (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrBer1 INT,
+  lngNrBer2 INT,
+  strJahr NVARCHAR,
+  intDauer INT,
+  decVerSumme DECIMAL(19,4),
+  decZwp DECIMAL(19,4),
+  dateZwp DATETIME,
+  decPruefung DECIMAL(19,4),
+  datePruefung DATETIME,
+  dateLetzte DATETIME,
+  strRate1Am NVARCHAR,
+  decRate1 DECIMAL(19,4),
+  strRate2Am NVARCHAR,
+  decRate2 DECIMAL(19,4),
+  strRate3Am NVARCHAR,
+  decRate3 DECIMAL(19,4),
+  strRate4Am NVARCHAR,
+  decRate4 DECIMAL(19,4),
+  decRateMtl DECIMAL(19,4),
+  decUmsatz DECIMAL(19,4),
+  memoBemerkung1 NVARCHAR,
+  lngNrKurs INT
 );
 CREATE TABLE tblAdrFBInfo (
   SSMA_TimeStamp BLOB,
@@ -172,6 +250,15 @@ CREATE TABLE tblAdrFBInfo (
   boolAndere BIT,
   boolErm BIT,
   boolVers BIT
+);
+CREATE TABLE tblAdrFBKursBreak (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrKurs INT,
+  dateAnfang DATETIME,
+  dateEnde DATETIME,
+  memoBemerkung1 NVARCHAR
 );
 CREATE TABLE tblAdrFBKurse (
   SSMA_TimeStamp BLOB,
@@ -198,6 +285,63 @@ CREATE TABLE tblAdrFBKurse (
   intStunden INT,
   memoBemerkung NVARCHAR
 );
+CREATE TABLE tblAdrFBPPTKJP (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  boolPPT1 BIT,
+  datePPT1 DATETIME,
+  datePPT1Bis DATETIME,
+  boolPPT1VermListe BIT,
+  boolPPT1gek BIT,
+  boolPPT1Bef BIT,
+  strPPT1Bef NVARCHAR,
+  boolPPT1Anl BIT,
+  strPPT1Anl NVARCHAR,
+  boolPPT2 BIT,
+  datePPT2 DATETIME,
+  boolPPT2VermListe BIT,
+  boolPPT2gek BIT,
+  boolPPT2Anl BIT,
+  strPPT2Anl NVARCHAR,
+  boolPPA BIT,
+  datePPA DATETIME,
+  boolPPAVermListe BIT,
+  boolPPAgek BIT,
+  boolPPAAnl BIT,
+  strPPAAnl NVARCHAR,
+  boolPPTLAGESO BIT,
+  memoPPT NVARCHAR,
+  boolKPT1 BIT,
+  dateKPT1 DATETIME,
+  dateKPT1Bis DATETIME,
+  boolKPT1VermListe BIT,
+  boolKPT1gek BIT,
+  boolKPT1Bef BIT,
+  strKPT1Bef NVARCHAR,
+  boolKPT1Anl BIT,
+  strKPT1Anl NVARCHAR,
+  boolKPT2 BIT,
+  dateKPT2 DATETIME,
+  boolKPT2VermListe BIT,
+  boolKPT2gek BIT,
+  boolKPT2Anl BIT,
+  strKPT2Anl NVARCHAR,
+  boolKPA BIT,
+  dateKPA DATETIME,
+  boolKPAVermListe BIT,
+  boolKPAgek BIT,
+  boolKPAAnl BIT,
+  strKPAAnl NVARCHAR,
+  boolKJPLAGESO BIT,
+  memoKJP NVARCHAR,
+  boolFAWB BIT,
+  strFABef NVARCHAR,
+  boolFAKam BIT,
+  boolFAgek BIT,
+  boolFAKoop BIT,
+  memoFA NVARCHAR
+);
 CREATE TABLE tblAdrFBPrkt (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -214,12 +358,96 @@ CREATE TABLE tblAdrFBPrkt (
   boolAbs BIT,
   memoBemerkung NVARCHAR
 );
+CREATE TABLE tblAdrFBSup (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrBer1 INT,
+  lngNrBer2 INT,
+  lngNrMC INT,
+  byteAnzahl INT,
+  memoBemerkung NVARCHAR
+);
+CREATE TABLE tblAdrFBSupEinh (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrSup INT,
+  dateDatum DATETIME,
+  strKategorie NVARCHAR,
+  lngNrMCEinh INT,
+  byteAnzahl INT,
+  strRESV NVARCHAR,
+  strREIVB NVARCHAR,
+  memoBemerkung NVARCHAR
+);
+CREATE TABLE tblAdrFBTerm (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrBer1 INT,
+  lngNrTerm INT,
+  boolRE BIT,
+  lngNrRE INT,
+  boolLZ BIT,
+  decPreis DECIMAL(19,4),
+  boolBer BIT,
+  boolAnw BIT,
+  memoBemerkung1 NVARCHAR,
+  boolWL BIT,
+  dateWL DATETIME,
+  boolAbw BIT
+);
 CREATE TABLE tblAdrFav (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
   lngNrAdr INT,
   lngNrUser INT,
   lngNrAdrAP INT
+);
+CREATE TABLE tblAdrGespInfo (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  memoBemerkung1 NVARCHAR
+);
+CREATE TABLE tblAdrNetz (
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrNetzwerk INT,
+  strName NVARCHAR
+);
+CREATE TABLE tblAdrZert (
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrZert INT,
+  dateDatum1 DATETIME,
+  dateDatum2 DATETIME
+);
+CREATE TABLE tblAdrZugang (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngRubrik INT,
+  hypWeb NVARCHAR,
+  strText1 NVARCHAR,
+  strInhalt1 NVARCHAR,
+  strText2 NVARCHAR,
+  strInhalt2 NVARCHAR,
+  strText3 NVARCHAR,
+  strInhalt3 NVARCHAR,
+  strText4 NVARCHAR,
+  strInhalt4 NVARCHAR,
+  strPW NVARCHAR,
+  memoBemerkung1 NVARCHAR,
+  lngUserAngelegt INT,
+  boolPriv BIT
+);
+CREATE TABLE tblAdrZuord (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrAdrZuordnung INT,
+  memoBemerkung1 NVARCHAR
 );
 CREATE TABLE tblFaktura (
   SSMA_TimeStamp BLOB,
@@ -292,6 +520,16 @@ CREATE TABLE tblLeihverkehr (
   byteMahnstufe TINYINT,
   dateMahnung DATETIME
 );
+CREATE TABLE tblStammAdrArt (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strKuerzel NVARCHAR,
+  strAdressenart NVARCHAR,
+  boolLeih BIT,
+  boolArchiv BIT,
+  boolOutlook BIT,
+  boolTel BIT
+);
 CREATE TABLE tblStammAnreden (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -317,6 +555,29 @@ CREATE TABLE tblStammArtikel (
   decEKPreis DECIMAL(19,4),
   decRohertrag DECIMAL(19,4),
   decRohertragProz DECIMAL(19,4)
+);
+CREATE TABLE tblStammArtikelAdrPreis (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrArt INT,
+  lngNrAdr INT,
+  dateAend DATETIME,
+  strTitel1 NVARCHAR,
+  decPreis DECIMAL(19,4),
+  lngPreisEinh INT,
+  decSchuettGew DECIMAL(19,4),
+  lngSchuettGewEinh INT,
+  decNettoGew DECIMAL(19,4),
+  lngNettoGewEinh INT,
+  decVolumen DECIMAL(19,4),
+  lngVolumenEinh INT,
+  lngMwSt INT,
+  memoArtInfo NVARCHAR,
+  memoBeschreibung NVARCHAR,
+  memoSpezifikation NVARCHAR,
+  memoBemerkung NVARCHAR,
+  dateVon DATETIME,
+  dateBis DATETIME
 );
 CREATE TABLE tblStammArtikelDatei (
   SSMA_TimeStamp BLOB,
