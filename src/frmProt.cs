@@ -36,8 +36,8 @@ namespace CalreVio
 
         protected override IEnumerable LoadDetail(object Auswahl)
         {
-            int Nr = ((tblProt)Auswahl).cntNr;
-            return Track(Db.tblProtAdr.Where(p => p.lngNrProt == Nr));
+            int Prot = ((tblProt)Auswahl).cntNr;
+            return Track(Db.tblProtAdr.Where(p => p.lngNrProt == Prot));
         }
     }
 }

@@ -20,8 +20,8 @@ namespace CalreVio
 
         protected override IEnumerable LoadDetail(object Auswahl)
         {
-            int Nr = ((tblStammFBBer1)Auswahl).cntNr;
-            return Track(Db.tblStammFBBer2.Where(p => p.lngNr == Nr).OrderBy(p => p.strKuerzel));
+            int Ber1 = ((tblStammFBBer1)Auswahl).cntNr;
+            return Track(Db.tblStammFBBer2.Where(p => p.lngNr == Ber1).OrderBy(p => p.strKuerzel));
         }
     }
 }

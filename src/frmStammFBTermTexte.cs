@@ -22,8 +22,8 @@ namespace CalreVio
 
         protected override IEnumerable LoadDetail(object Auswahl)
         {
-            int Nr = ((tblStammFBTermTexte)Auswahl).cntNr;
-            return Track(Db.tblStammFBTermTexteLit.Where(p => p.lngNr == Nr));
+            int Texte = ((tblStammFBTermTexte)Auswahl).cntNr;
+            return Track(Db.tblStammFBTermTexteLit.Where(p => p.lngNr == Texte));
         }
     }
 }
