@@ -520,6 +520,28 @@ CREATE TABLE tblLeihverkehr (
   byteMahnstufe TINYINT,
   dateMahnung DATETIME
 );
+CREATE TABLE tblProt (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  dateADatum DATETIME,
+  dateAZeit DATETIME,
+  dateEZeit DATETIME,
+  lngGrp INT,
+  lngUser INT,
+  lngProj1 INT,
+  lngProj2 INT,
+  boolArchiv BIT,
+  strTitel NVARCHAR,
+  memoBemerkung1 NVARCHAR
+);
+CREATE TABLE tblProtAdr (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrProt INT,
+  lngNrAdr INT,
+  lngNrAdrAP INT,
+  strBereich NVARCHAR
+);
 CREATE TABLE tblStammAdrArt (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -589,6 +611,28 @@ CREATE TABLE tblStammArtikelDatei (
   strPfad NVARCHAR,
   lngUser INT
 );
+CREATE TABLE tblStammBLZ (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strBank NVARCHAR,
+  strPLZ NVARCHAR,
+  strOrt NVARCHAR,
+  strBIC NVARCHAR,
+  strBLZ NVARCHAR,
+  strBLZNachfolge NVARCHAR
+);
+CREATE TABLE tblStammDSGVO (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strTitel NVARCHAR,
+  memoVerantwortlicher NVARCHAR,
+  memoDSBA NVARCHAR,
+  memoErhobeneDaten NVARCHAR,
+  memoGrundlage NVARCHAR,
+  memoEmpfaengerIntern NVARCHAR,
+  memoEmpfaengerExtern NVARCHAR,
+  memoWiderspruch NVARCHAR
+);
 CREATE TABLE tblStammEinheit (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -596,6 +640,97 @@ CREATE TABLE tblStammEinheit (
   decVorgGewicht DECIMAL(19,4),
   decVorgPreis DECIMAL(19,4),
   boolStd BIT
+);
+CREATE TABLE tblStammFBBer1 (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strKuerzel NVARCHAR,
+  strTitel NVARCHAR
+);
+CREATE TABLE tblStammFBBer2 (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNr INT,
+  strKuerzel NVARCHAR,
+  strTitel NVARCHAR,
+  strVerNrKuerzel NVARCHAR
+);
+CREATE TABLE tblStammFBKursInfo (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strKuerzel NVARCHAR,
+  strTitel NVARCHAR
+);
+CREATE TABLE tblStammFBRaum (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strRaumNr NVARCHAR,
+  strBezeichnung NVARCHAR,
+  intPlaetze INT
+);
+CREATE TABLE tblStammFBStatusVertrag (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strKuerzel NVARCHAR,
+  strTitel NVARCHAR
+);
+CREATE TABLE tblStammFBTerm (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngStatus INT,
+  intPlaetze INT,
+  intBelegt INT,
+  strColor NVARCHAR,
+  boolVer BIT,
+  boolStatt BIT,
+  boolArchiv BIT,
+  dateDatum DATETIME,
+  strStudienjahr NVARCHAR,
+  strJahrgang NVARCHAR,
+  dateAZeit DATETIME,
+  dateEZeit DATETIME,
+  intUE INT,
+  strVerNr NVARCHAR,
+  strRubrik NVARCHAR,
+  strTitel NVARCHAR,
+  memoBemerkung NVARCHAR,
+  lngNrTexte INT,
+  strDozenten NVARCHAR,
+  boolVertrag BIT,
+  strZertNr NVARCHAR,
+  dateDozBezahlt DATETIME,
+  lngRaum INT,
+  boolAng BIT,
+  boolHO BIT,
+  boolTK BIT,
+  intUEDoz INT,
+  boolOnline BIT
+);
+CREATE TABLE tblStammFBTermDoz (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrTerm INT,
+  lngNrAdr INT,
+  lngNrAdrAP INT,
+  boolVertrag BIT,
+  boolBerechnet BIT,
+  dateBerechnet DATETIME,
+  intUEDoz INT
+);
+CREATE TABLE tblStammFBTermTexte (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strTitel NVARCHAR,
+  memoBeschreibung NVARCHAR,
+  dateAend DATETIME,
+  boolArchiv BIT
+);
+CREATE TABLE tblStammFBTermTexteLit (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNr INT,
+  strAutor NVARCHAR,
+  strTitel NVARCHAR
 );
 CREATE TABLE tblStammFakturaNrKreis (
   SSMA_TimeStamp BLOB,
@@ -669,6 +804,12 @@ CREATE TABLE tblStammMwSt (
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
   decSatz DECIMAL(19,4),
   boolStd BIT
+);
+CREATE TABLE tblStammNetz (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strTitel NVARCHAR,
+  strLinkProfile NVARCHAR
 );
 CREATE TABLE tblStammPLZOrt (
   SSMA_TimeStamp BLOB,
@@ -891,6 +1032,44 @@ CREATE TABLE tblStammPersZugriffModule (
   boolLeihStammHist BIT,
   boolFBMySQL BIT
 );
+CREATE TABLE tblStammStatus (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strTitel NVARCHAR,
+  strColor NVARCHAR
+);
+CREATE TABLE tblStammTextbau (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strKuerzel NVARCHAR,
+  memoText NVARCHAR
+);
+CREATE TABLE tblStammVermFzgArt (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strTitel NVARCHAR,
+  intVolumen INT,
+  intBrutto INT,
+  intTara INT,
+  intNetto INT,
+  memoBemerkung NVARCHAR
+);
+CREATE TABLE tblStammVersandart (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strKuerzel NVARCHAR,
+  strTitel NVARCHAR
+);
+CREATE TABLE tblStammZahlart (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strText NVARCHAR,
+  strKurztext NVARCHAR,
+  strFibuKto NVARCHAR,
+  decSkonto DECIMAL(19,4),
+  byteSkontoTage TINYINT,
+  byteNettoTage TINYINT
+);
 CREATE TABLE tblStammZentral (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -898,6 +1077,20 @@ CREATE TABLE tblStammZentral (
   strInfo1 NVARCHAR,
   memoBemerkung1 NVARCHAR,
   boolSichtbar BIT
+);
+CREATE TABLE tblStammZert (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strTitel NVARCHAR
+);
+CREATE TABLE tblStammZugangRubrik (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strRubrik NVARCHAR,
+  strText1Vorg NVARCHAR,
+  strText2Vorg NVARCHAR,
+  strText3Vorg NVARCHAR,
+  strText4Vorg NVARCHAR
 );
 CREATE TABLE tblVerm (
   SSMA_TimeStamp BLOB,
@@ -1002,6 +1195,17 @@ CREATE TABLE tblVerm (
   intInfo INT,
   memoDetBemerkung NVARCHAR,
   boolGoBD BIT
+);
+CREATE TABLE tblVermScheine (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strKW NVARCHAR,
+  lngNrAdr INT,
+  strBereich NVARCHAR,
+  strLSNr NVARCHAR,
+  strDatum NVARCHAR,
+  memoBemerkung NVARCHAR,
+  memoBemerkungIntern NVARCHAR
 );
 
 -- User 1 and its rights
