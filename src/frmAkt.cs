@@ -17,7 +17,6 @@ namespace CalreVio
             NrAP = Nr(strAPNr);
             NrAkt = Nr(strAktNr);
             NrVerm = Nr(strVermNr);
-            if (NrAdr != 0) Title += " - " + Db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => p.strMatchcode).FirstOrDefault();
             dgDaten.InitializingNewItem += (s, e) => pNeu((tblAdrAkt)e.NewItem);
             Fill();
             if (strModus == "Neu" && dgDaten.ItemsSource is IList Liste)
@@ -31,6 +30,7 @@ namespace CalreVio
 
         protected override IEnumerable LoadRows()
         {
+            if (NrAdr != 0) Title = "Aktivitäten - " + Db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => p.strMatchcode).FirstOrDefault();
             var q = Db.tblAdrAkt.AsQueryable();
             if (NrAkt != 0) q = q.Where(p => p.cntNr == NrAkt);
             else if (NrAdr == 0 && NrAP == 0 && NrVerm == 0) q = q.Where(p => p.lngUser == User);

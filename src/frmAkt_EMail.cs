@@ -26,11 +26,18 @@ namespace CalreVio
             txtText = pFeld("Text:", 600, true);
             if (!string.IsNullOrEmpty(Anhang)) pnlKopf.Children.Add(new Label { Content = "Anhang: " + Anhang });
             pButton(pnlFuss, "Senden", (s, e) => pSenden());
-            using (var db = new EvdaTroEntities())
+            try
             {
-                if (NrAdr != 0) Title += " - " + db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => p.strMatchcode).FirstOrDefault();
-                txtAn.Text = NrAP != 0 ? db.tblAdrAP.Where(p => p.cntNr == NrAP).Select(p => p.strEmail1).FirstOrDefault()
-                                       : db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => p.strEmail1).FirstOrDefault();
+                using (var db = new EvdaTroEntities())
+                {
+                    if (NrAdr != 0) Title += " - " + db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => p.strMatchcode).FirstOrDefault();
+                    txtAn.Text = NrAP != 0 ? db.tblAdrAP.Where(p => p.cntNr == NrAP).Select(p => p.strEmail1).FirstOrDefault()
+                                           : db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => p.strEmail1).FirstOrDefault();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
             }
             Fill();
         }

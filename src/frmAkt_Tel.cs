@@ -23,11 +23,18 @@ namespace CalreVio
             pnlKopf.Children.Add(new Label { Content = "Nummer:" });
             pnlKopf.Children.Add(txtNummer);
             pButton(pnlKopf, "Wählen", (s, e) => pWaehlen());
-            if (NrAdr != 0) Title += " - " + Db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => p.strMatchcode).FirstOrDefault();
-            var Tel = NrAP != 0
-                ? Db.tblAdrAP.Where(p => p.cntNr == NrAP).Select(p => new { p.strTel1, p.strTel2, p.strTel3 }).FirstOrDefault()
-                : Db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => new { p.strTel1, p.strTel2, p.strTel3 }).FirstOrDefault();
-            if (Tel != null) txtNummer.Text = strTelArt == "cmdTel2" ? Tel.strTel2 : strTelArt == "cmdTel3" ? Tel.strTel3 : Tel.strTel1;
+            try
+            {
+                if (NrAdr != 0) Title += " - " + Db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => p.strMatchcode).FirstOrDefault();
+                var Tel = NrAP != 0
+                    ? Db.tblAdrAP.Where(p => p.cntNr == NrAP).Select(p => new { p.strTel1, p.strTel2, p.strTel3 }).FirstOrDefault()
+                    : Db.tblAdr.Where(p => p.cntNr == NrAdr).Select(p => new { p.strTel1, p.strTel2, p.strTel3 }).FirstOrDefault();
+                if (Tel != null) txtNummer.Text = strTelArt == "cmdTel2" ? Tel.strTel2 : strTelArt == "cmdTel3" ? Tel.strTel3 : Tel.strTel1;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
+            }
             dgDaten.InitializingNewItem += (s, e) => pNeu((tblAdrAkt)e.NewItem);
             Fill();
         }
