@@ -449,6 +449,16 @@ CREATE TABLE tblAdrZuord (
   lngNrAdrZuordnung INT,
   memoBemerkung1 NVARCHAR
 );
+CREATE TABLE tblAkt_Timer (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngUser INT,
+  dateADatum DATETIME,
+  dateAZeit DATETIME,
+  dateDauer TIME,
+  dateEZeit DATETIME,
+  strBetreff NVARCHAR
+);
 CREATE TABLE tblFaktura (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
