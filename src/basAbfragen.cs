@@ -330,14 +330,14 @@ namespace CalreVio
             FileInfo checkFile = new FileInfo(getFile);
             if (checkFile.Exists)
             {
-                // On .NET Framework UseShellExecute defaults to true, so the document itself can
-                // be given as FileName.
+                // The document itself is given as FileName, so the shell opens it with its program.
                 Process ExtTransfer = new Process();
                 ProcessStartInfo ExtTransferInfo = new ProcessStartInfo
                 {
                     FileName = getFile,
                     Arguments = "",
-                    CreateNoWindow = true
+                    CreateNoWindow = true,
+                    UseShellExecute = true
                 };
                 ExtTransfer.StartInfo = ExtTransferInfo;
                 ExtTransfer.Start();

@@ -50,7 +50,7 @@ namespace CalreVio
             //Zeit an
             if (!String.IsNullOrEmpty(getAZeitT))
             {
-                lsbText.Append("Uhrzeit: " + getEZeitT + getnl);
+                lsbText.Append("Uhrzeit: " + getAZeitT + getnl);
             }
 
             // Clipboard access needs an STA thread such as the WPF UI thread.
