@@ -4,25 +4,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using sev.Summen;
-using sev.Texte;
-using sev.Mail;
-using sev.mysql;
-using sev.ListLabelClass;
-using sev.Converter;
-using Excel = Microsoft.Office.Interop.Excel;
-using System.Data.Odbc;
-using MySql.Data.MySqlClient;
-using c1 = combit.ListLabel22;
 using System.Windows.Interop;
 using Microsoft.Win32;
-using Xceed.Wpf;
-using Xceed.Wpf.Toolkit;
 using System.Windows.Controls.Primitives;
-using Xceed.Wpf.Toolkit.Primitives;
-using MindFusion.Scheduling;
-using MindFusion.Scheduling.Wpf;
-using Xceed.Wpf.Toolkit.PropertyGrid.Attributes;
 using Traysoft.AddTapi;
 using System.Windows.Threading;
 namespace CalreVio {
@@ -55,9 +39,10 @@ namespace CalreVio {
                 if (strVersion != VersionServer)
                 {
                     System.Windows.MessageBox.Show("Die Datenbankversion passt nicht zu Ihrer Version, führen Sie ein Update des Clients durch!", "HINWEIS", MessageBoxButton.OK, MessageBoxImage.Hand);
-                    // Close() does not leave this method. The rights queries below still run after
-                    // the warning, and any error they raise is still caught and shown.
+                    // No seat was taken (Break), and the constructor stops after this.
+                    Break = true;
                     Close();
+                    return;
                 }
                 // Tabelle tblStammPersZugriff
                 using (EvdaTroEntities Entities = new EvdaTroEntities())
@@ -105,6 +90,7 @@ namespace CalreVio {
                                  p.boolProtListe,
                                  p.boolPersAllg,
                                  p.boolStammAdrArt,
+                                 p.boolStammAdrArtWechsel,
                                  p.boolStammAnreden,
                                  p.boolStammArtikel,
                                  p.boolStammBLZ,
@@ -166,6 +152,7 @@ namespace CalreVio {
                     Prot = Convert.ToBoolean(z.boolProt);
                     ProtListe = Convert.ToBoolean(z.boolProtListe);
                     StammAdrArt = Convert.ToBoolean(z.boolStammAdrArt);
+                    StammAdrArtWechsel = Convert.ToBoolean(z.boolStammAdrArtWechsel);
                     StammAnreden = Convert.ToBoolean(z.boolStammAnreden);
                     StammArtikel = Convert.ToBoolean(z.boolStammArtikel);
                     StammBLZ = Convert.ToBoolean(z.boolStammBLZ);
@@ -208,6 +195,7 @@ namespace CalreVio {
                                  p.boolFBAdr,
                                  p.boolFBAdrFibu,
                                  p.boolFBAdrPPTKJP,
+                                 p.boolFBAdrPrktTln,
                                  p.boolFBFilter,
                                  p.boolFBMySQL,
                                  p.boolFBStammBereich,
@@ -236,6 +224,7 @@ namespace CalreVio {
                     FBAdr = Convert.ToBoolean(z.boolFBAdr);
                     FBAdrFibu = Convert.ToBoolean(z.boolFBAdrFibu);
                     FBAdrPPTKJP = Convert.ToBoolean(z.boolFBAdrPPTKJP);
+                    FBAdrPrktTln = Convert.ToBoolean(z.boolFBAdrPrktTln);
                     FBFilter = Convert.ToBoolean(z.boolFBFilter);
                     FBMySQL = Convert.ToBoolean(z.boolFBMySQL);
                     FBStammBereich = Convert.ToBoolean(z.boolFBStammBereich);

@@ -247,7 +247,7 @@ namespace CalreVio
 
       private void BtnChange_Click(object sender, RoutedEventArgs e)
       {
-         System.Diagnostics.Process.Start("http://www.vendor.example/changelog/change.txt");
+         System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("http://www.vendor.example/changelog/change.txt") { UseShellExecute = true });
       }
 
       private void BtnVersion_Click(object sender, RoutedEventArgs e)
@@ -555,7 +555,7 @@ namespace CalreVio
                   ModFB = true;
                if ((intLicensed & 2) == 2)
                   ModLeih = true; 
-               if ((intLicensed & 4) == 3)
+               if ((intLicensed & 4) == 4)
                   ModVerm = true;
                // Bit 8 enables ModVerm.
                if ((intLicensed & 8) == 8)

@@ -604,14 +604,13 @@ namespace CalreVio
         }
 
         /// <summary>
-        /// This button checks the FBAdrPPTKJP flag, the same flag as BtnAdrFBPPTKJP_Click, and so
-        /// shares its rights with that button.
+        /// This button checks the participants' own right FBAdrPrktTln, as frmAdrFB does.
         /// </summary>
         private void BtnAdrFBPTKTLN_Click(object sender, RoutedEventArgs e)
         {
             try
             {
-                if (FBAdrPPTKJP == false)
+                if (FBAdrPrktTln == false)
                 {
                     System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     return;
@@ -1242,14 +1241,13 @@ namespace CalreVio
         }
 
         /// <summary>
-        /// The address type change window shares the StammAdrArt right with the address type master
-        /// data window in BtnStammAdrArt_Click.
+        /// The address type change window has its own right StammAdrArtWechsel.
         /// </summary>
         private void BtnStammAdrArt_Wechsel_Click(object sender, RoutedEventArgs e)
         {
             try
             {
-                if (StammAdrArt == false)
+                if (StammAdrArtWechsel == false)
                 {
                     System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     return;

@@ -1,11 +1,8 @@
-using combit.ListLabel22;
 using Microsoft.Win32;
-using Microsoft.Windows.Controls.Ribbon;
-using MindFusion.Scheduling.Wpf;
+using System.Windows.Controls.Ribbon;
 using System;
 using System.Configuration;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO.Packaging;
 using System.Linq;
 using System.Threading;
@@ -92,6 +89,7 @@ namespace CalreVio
         bool Prot;
         bool ProtListe;
         bool StammAdrArt;
+        bool StammAdrArtWechsel;
         bool StammAnreden;
         bool StammArtikel;
         bool StammBLZ;
@@ -118,6 +116,7 @@ namespace CalreVio
         bool FBAdr;
         bool FBAdrFibu;
         bool FBAdrPPTKJP;
+        bool FBAdrPrktTln;
         bool FBFilter;
         bool FBMySQL;
         bool FBStammBereich;
@@ -266,6 +265,183 @@ namespace CalreVio
         internal RibbonButton BtnChange;
         internal RibbonButton BtnVersion;
 
+        /// <summary>Builds the ribbon in code: 10 tabs with one group each; the fields above hold the named parts.</summary>
+        private void InitializeComponent()
+        {
+            this.Loaded += Window_Loaded;
+            this.Closed += Window_Closed;
+
+            ribbon = new Ribbon();
+            ribbon.Loaded += Ribbon_Loaded;
+
+            RibbonGroup start = NeueGruppe(NeuerTab("Start"), "Schnellzugriff");
+            BtnRibbon01 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon02 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon03 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon04 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon05 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon06 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon07 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon08 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon09 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon10 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon11 = NeuerButton(start, null, BtnRibbon_Click);
+            BtnRibbon12 = NeuerButton(start, null, BtnRibbon_Click);
+
+            RibbonGroup kontakt = NeueGruppe(NeuerTab("Kontakt"), "Adressen");
+            BtnAdr = NeuerButton(kontakt, "Adressen", BtnAdr_Click);
+            BtnAdrFB1 = NeuerButton(kontakt, "FB-Adressen", BtnAdrFB_Click);
+            BtnAdr_Bem = NeuerButton(kontakt, "Bemerkungen", BtnAdr_Bem_Click);
+            BtnAdr_Dup = NeuerButton(kontakt, "Dubletten", BtnAdr_Dup_Click);
+            BtnAdr_Geb = NeuerButton(kontakt, "Geburtstage", BtnAdr_Geb_Click);
+            BtnAdr_Gesp = NeuerButton(kontakt, "Gesperrt", BtnAdr_Gesp_Click);
+            BtnAdr_ZertListe = NeuerButton(kontakt, "Zertifikate", BtnAdr_ZertListe_Click);
+            BtnAdr_ListeAusw = NeuerButton(kontakt, "Listenauswahl", BtnAdr_ListeAusw_Click);
+
+            RibbonGroup aktivitaeten = NeueGruppe(NeuerTab("Aktivitäten"), "Aktivitäten");
+            BtnAkt = NeuerButton(aktivitaeten, "Aktivitäten", BtnAkt_Click);
+            BtnAktEMailEinlesen = NeuerButton(aktivitaeten, "E-Mails einlesen", BtnAktEMailEinlesen_Click);
+            BtnAktNeu = NeuerButton(aktivitaeten, "Neue Aktivität", BtnAktNeu_Click);
+            BtnAktWord = NeuerButton(aktivitaeten, "Word-Brief", BtnAktWord_Click);
+            BtnAktWordSer = NeuerButton(aktivitaeten, "Serienbrief", BtnAktWordSer_Click);
+            BtnAktEMail = NeuerButton(aktivitaeten, "E-Mail", BtnAktEmail_Click);
+            BtnAktEMailSer = NeuerButton(aktivitaeten, "Serien-E-Mail", BtnAktEmailSer_Click);
+            BtnAktCal = NeuerButton(aktivitaeten, "Kalender", BtnAktCal_Click);
+            BtnAktMicro = NeuerButton(aktivitaeten, "Diktat", BtnAktMicro_Click);
+            BtnAktTel = NeuerButton(aktivitaeten, "Telefon", BtnAktTel_Click);
+            BtnAktTelAnk = NeuerButton(aktivitaeten, "Anrufe", BtnAktTelAnk_Click);
+            BtnAktTelListe = NeuerButton(aktivitaeten, "Telefonliste", BtnAktTelListe_Click);
+            BtnAktTimer = NeuerButton(aktivitaeten, "Zeiterfassung", BtnAktTimer_Click);
+            BtnAktErinnerung = NeuerButton(aktivitaeten, "Erinnerungen", BtnAktErinnerung_Click);
+            BtnAktFibu = NeuerButton(aktivitaeten, "Abrechnung", BtnAktFibu_Click);
+            BtnAktListe = NeuerButton(aktivitaeten, "Liste", BtnAktListe_Click);
+            BtnAktOffen = NeuerButton(aktivitaeten, "Offen", BtnAktOffen_Click);
+            BtnAktProj = NeuerButton(aktivitaeten, "Projekte", BtnAktProj_Click);
+            BtnAktWV = NeuerButton(aktivitaeten, "Wiedervorlage", BtnAktWV_Click);
+
+            RibbonGroup fibu = NeueGruppe(NeuerTab("Fibu"), "Faktura");
+            BtnFakturaAG = NeuerButton(fibu, "Angebote", BtnFakturaAG_Click);
+            BtnFakturaAB = NeuerButton(fibu, "Auftragsbestätigungen", BtnFakturaAB_Click);
+            BtnFakturaGU = NeuerButton(fibu, "Gutschriften", BtnFakturaGU_Click);
+            BtnFakturaRE = NeuerButton(fibu, "Rechnungen", BtnFakturaRE_Click);
+            BtnFakturaVE = NeuerButton(fibu, "Verträge", BtnFakturaVE_Click);
+            BtnFakturaAGLst = NeuerButton(fibu, "Angebotsliste", BtnFakturaAGLst_Click);
+            BtnFakturaABLst = NeuerButton(fibu, "AB-Liste", BtnFakturaABLst_Click);
+            BtnFakturaGULst = NeuerButton(fibu, "Gutschriftenliste", BtnFakturaGULst_Click);
+            BtnFakturaRELst = NeuerButton(fibu, "Rechnungsliste", BtnFakturaRELst_Click);
+            BtnFakturaVELst = NeuerButton(fibu, "Vertragsliste", BtnFakturaVELst_Click);
+            BtnStammFakturaNrKreis = NeuerButton(fibu, "Nummernkreise", BtnStammFakturaNrKreis_Click);
+
+            tabFB = NeuerTab("Fortbildung");
+            RibbonGroup fb = NeueGruppe(tabFB, "Fortbildung");
+            BtnAdrFB = NeuerButton(fb, "FB-Adressen", BtnAdrFB_Click);
+            BtnFBMySQL = NeuerButton(fb, "MySQL einlesen", BtnFBMySQL_Click);
+            BtnFBFilter = NeuerButton(fb, "Filter", BtnFBFilter_Click);
+            BtnAdrFBFibu = NeuerButton(fb, "Fibu", BtnAdrFBFibu_Click);
+            BtnAdrFBPPTKJP = NeuerButton(fb, "PPT/KJP", BtnAdrFBPPTKJP_Click);
+            BtnAdrFBPTKTLN = NeuerButton(fb, "Praktikumsteilnehmer", BtnAdrFBPTKTLN_Click);
+            BtnStammFBTermVer = NeuerButton(fb, "Dozentenverträge", BtnStammFBTermVer_Click);
+            BtnStammFBBereich = NeuerButton(fb, "Bereiche", BtnStammFBBereich_Click);
+            BtnStammFBKursInfo = NeuerButton(fb, "Kursinfos", BtnStammFBKursInfo_Click);
+            BtnStammFBRaum = NeuerButton(fb, "Räume", BtnStammFBRaum_Click);
+            BtnStammFBTermLst = NeuerButton(fb, "Terminliste", BtnStammFBTermLst_Click);
+            BtnStammFBStatusVertrag = NeuerButton(fb, "Vertragsstatus", BtnStammFBStatusVertrag_Click);
+            BtnStammFBTerm = NeuerButton(fb, "Termine", BtnStammFBTerm_Click);
+            BtnStammFBTermTexte = NeuerButton(fb, "Termintexte", BtnStammFBTermTexte_Click);
+            BtnFBKal = NeuerButton(fb, "Kalender", BtnFBKal_Click);
+
+            tabProt = NeuerTab("Protokoll");
+            RibbonGroup prot = NeueGruppe(tabProt, "Protokolle");
+            BtnProt = NeuerButton(prot, "Protokolle", BtnProt_Click);
+            BtnProtListe = NeuerButton(prot, "Protokollliste", BtnProtListe_Click);
+
+            tabVerm = NeuerTab("Vermittlung");
+            RibbonGroup verm = NeueGruppe(tabVerm, "Vermittlung");
+            BtnAuftraege = NeuerButton(verm, "Aufträge", BtnAuftraege_Click);
+            BtnVermAuftragListe = NeuerButton(verm, "Auftragsliste", BtnVermAuftragListe_Click);
+            BtnVermFakturaRELst = NeuerButton(verm, "Rechnungsliste", BtnVermFakturaRELst_Click);
+            BtnVermScheine = NeuerButton(verm, "Scheine", BtnVermScheine_Click);
+            BtnVermFakturaRE = NeuerButton(verm, "Rechnungen", BtnVermFakturaRE_Click);
+            BtnStammVermArtikel = NeuerButton(verm, "Artikel", BtnStammVermArtikel_Click);
+            BtnStammVermFzgArt = NeuerButton(verm, "Fahrzeugarten", BtnStammVermFzgArt_Click);
+            BtnStammVermStatus = NeuerButton(verm, "Status", BtnStammStatus_Click);
+
+            tabLeih = NeuerTab("Leihverkehr");
+            RibbonGroup leih = NeueGruppe(tabLeih, "Leihverkehr");
+            BtnLeihverkehr = NeuerButton(leih, "Leihverkehr", BtnLeihverkehr_Click);
+            BtnLeihverkehrMahn = NeuerButton(leih, "Mahnungen", BtnLeihverkehrMahn_Click);
+            BtnAdrLeih = NeuerButton(leih, "Leihadressen", BtnAdrLeih_Click);
+            BtnLeihverkehrListe = NeuerButton(leih, "Liste", BtnLeihverkehrListe_Click);
+            BtnStammLeihartikel = NeuerButton(leih, "Leihartikel", BtnStammLeihartikel_Click);
+            BtnStammLeihartikelBereich = NeuerButton(leih, "Artikelbereiche", BtnStammLeihartikelBereich_Click);
+
+            RibbonGroup stamm = NeueGruppe(NeuerTab("Stammdaten"), "Stammdaten");
+            BtnAbmelden = NeuerButton(stamm, "Abmelden", BtnAbmelden_Click);
+            BtnPersAllg = NeuerButton(stamm, "Persönliche Daten", BtnPersAllg_Click);
+            BtnPersToDo = NeuerButton(stamm, "Aufgaben", BtnPersToDo_Click);
+            BtnStammAdrArt = NeuerButton(stamm, "Adressenarten", BtnStammAdrArt_Click);
+            BtnStammAdrArt_Wechsel = NeuerButton(stamm, "Adressenart wechseln", BtnStammAdrArt_Wechsel_Click);
+            BtnStammAnreden = NeuerButton(stamm, "Anreden", BtnStammAnreden_Click);
+            BtnStammArtikel = NeuerButton(stamm, "Artikel", BtnStammArtikel_Click);
+            BtnStammBLZ = NeuerButton(stamm, "Bankleitzahlen", BtnStammBLZ_Click);
+            BtnStammDSGVO = NeuerButton(stamm, "DSGVO", BtnStammDSGVO_Click);
+            BtnStammEinheit = NeuerButton(stamm, "Einheiten", BtnStammEinheit_Click);
+            BtnStammGruppe = NeuerButton(stamm, "Gruppen", BtnStammGruppe_Click);
+            BtnStammKontaktart = NeuerButton(stamm, "Kontaktarten", BtnStammKontaktart_Click);
+            BtnStammLand = NeuerButton(stamm, "Länder", BtnStammLand_Click);
+            BtnStammMwSt = NeuerButton(stamm, "MwSt-Sätze", BtnStammMwSt_Click);
+            BtnStammNetz = NeuerButton(stamm, "Netzwerke", BtnStammNetz_Click);
+            BtnStammOrdner = NeuerButton(stamm, "Ordner", BtnStammOrdner_Click);
+            BtnStammPers = NeuerButton(stamm, "Personal", BtnStammPers_Click);
+            BtnStammPLZOrt = NeuerButton(stamm, "PLZ / Orte", BtnStammPLZOrt_Click);
+            BtnStammProj = NeuerButton(stamm, "Projekte", BtnStammProj_Click);
+            BtnStammStatus = NeuerButton(stamm, "Status", BtnStammStatus_Click);
+            BtnStammTextbau = NeuerButton(stamm, "Textbausteine", BtnStammTextbau_Click);
+            BtnStammVersandart = NeuerButton(stamm, "Versandarten", BtnStammVersandart_Click);
+            BtnStammZahlart = NeuerButton(stamm, "Zahlungsarten", BtnStammZahlart_Click);
+            BtnStammZert = NeuerButton(stamm, "Zertifikate", BtnStammZert_Click);
+            BtnStammZugangRubrik = NeuerButton(stamm, "Zugangsrubriken", BtnStammZugangRubrik_Click);
+            BtnStammPersConfig = NeuerButton(stamm, "Benutzereinstellungen", BtnStammPersConfig_Click);
+            BtnStammPersConfigOut = NeuerButton(stamm, "Arbeitsplatzeinstellungen", BtnStammPersConfigOut_Click);
+            BtnStammZentral = NeuerButton(stamm, "Zentrale Einstellungen", BtnStammZentral_Click);
+
+            RibbonGroup tools = NeueGruppe(NeuerTab("Extras"), "Extras");
+            BtnPWGen = NeuerButton(tools, "Kennwörter", BtnPWGen_Click);
+            BtnMaps = NeuerButton(tools, "Karten", BtnMaps_Click);
+            BtnImport = NeuerButton(tools, "Import", BtnImport_Click);
+            BtnArch = NeuerButton(tools, "Archivierung", BtnArch_Click);
+            BtnBackup = NeuerButton(tools, "Datensicherung", BtnBackup_Click);
+            BtnChange = NeuerButton(tools, "Änderungen", BtnChange_Click);
+            BtnVersion = NeuerButton(tools, "Update prüfen", BtnVersion_Click);
+
+            this.Content = ribbon;
+        }
+
+        private RibbonTab NeuerTab(string strHeader)
+        {
+            RibbonTab tab = new RibbonTab();
+            tab.Header = strHeader;
+            ribbon.Items.Add(tab);
+            return tab;
+        }
+
+        private RibbonGroup NeueGruppe(RibbonTab tab, string strHeader)
+        {
+            RibbonGroup gruppe = new RibbonGroup();
+            gruppe.Header = strHeader;
+            tab.Items.Add(gruppe);
+            return gruppe;
+        }
+
+        private RibbonButton NeuerButton(RibbonGroup gruppe, string strLabel, RoutedEventHandler klick)
+        {
+            RibbonButton button = new RibbonButton();
+            button.Label = strLabel;
+            button.Click += klick;
+            gruppe.Items.Add(button);
+            return button;
+        }
+
         public MainWindow()
         {
             // PAnmeldung runs before InitializeComponent, so it cannot touch any named control of
@@ -300,6 +476,7 @@ namespace CalreVio
             // PRibbon and later the Loaded handlers read, so it must run after InitializeComponent
             // and before them.
             PZugriff();
+            if (Break) return;
             PLizenz();
             PRibbon();
             PVertrag();
@@ -377,6 +554,7 @@ namespace CalreVio
                 {
                     tabVerm.Visibility = Visibility.Collapsed;
                 }
+                ribbon.SelectedIndex = 0;
             }
             catch (Exception ex)
             {
@@ -543,8 +721,7 @@ namespace CalreVio
 
         /// <summary>
         /// SetKey acts as a per-installation flag meaning "this workstation is already counted". At
-        /// 0 the workstation claims one licence seat. At 1 nothing is claimed, the timer is not
-        /// started and the first reminder is not shown.
+        /// 0 the workstation claims one licence seat. At 1 nothing is claimed.
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
@@ -595,12 +772,10 @@ namespace CalreVio
                 // the cached one.
                 System.Configuration.ConfigurationManager.RefreshSection("appSettings");
 
-                // The timer only starts after a seat has been claimed, and the first reminder is
-                // shown right away instead of after the first interval.
-                dt.Start();
-                PErinnerung();
-
             }
+            // The first reminder is shown right away instead of after the first interval.
+            dt.Start();
+            PErinnerung();
         }
 
         /// <summary>
@@ -635,6 +810,7 @@ namespace CalreVio
                 configuration.Save(ConfigurationSaveMode.Modified);
                 System.Configuration.ConfigurationManager.RefreshSection("appSettings");
             }
+            System.Windows.Application.Current.Shutdown();
         }
 
         private void BtnAkt_Click(object sender, RoutedEventArgs e)
