@@ -237,9 +237,9 @@ namespace CalreVio
                             pAdrArt();
                         }
                     }
-                    // The address list is reloaded only when cmdFilterDel is enabled and lblAend
+                    // The address list is reloaded only when cmdFilterDel is enabled and lblAendern
                     // is not visible.
-                    if (cmdFilterDel.IsEnabled == true && lblAend.Visibility != Visibility.Visible)
+                    if (cmdFilterDel.IsEnabled == true && lblAendern.Visibility != Visibility.Visible)
                     {
                         ViewFill();
                     }

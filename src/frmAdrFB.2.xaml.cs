@@ -2,7 +2,6 @@
 
 namespace CalreVio
 {
-    using MySql.Data.MySqlClient;
     using System;
     using System.Diagnostics;
     using System.IO;
@@ -17,7 +16,7 @@ namespace CalreVio
     /// <summary>
     /// frmAdrFB
     /// </summary>
-    public partial class frmAdrFB : System.Windows.Window, System.Windows.Markup.IComponentConnector
+    public partial class frmAdrFB : System.Windows.Window
     {
         
         #region Methods
@@ -540,7 +539,7 @@ namespace CalreVio
 
             // The query text is added to the address as typed. For example, "Hauptstr. 1",
             // "12345", "Musterstadt" gives "...&q=Hauptstr. 1, 12345 Musterstadt".
-            Process.Start("https://maps.google.de/maps?f=q&hl=de&q=" + txtStrasse.Text + ", " + txtStrassePLZ.Text + " " + txtStrasseOrt.Text);
+            Process.Start(new ProcessStartInfo("https://maps.google.de/maps?f=q&hl=de&q=" + txtStrasse.Text + ", " + txtStrassePLZ.Text + " " + txtStrasseOrt.Text) { UseShellExecute = true });
         }
 
         private void cmdMatchcode_Click(object sender, RoutedEventArgs e)
@@ -669,7 +668,7 @@ namespace CalreVio
                 myStrBuilder.Append(txtStrasseOrt.Text);
             }
 
-            Process.Start("https://www.google.de/search?q=" + myStrBuilder.ToString());
+            Process.Start(new ProcessStartInfo("https://www.google.de/search?q=" + myStrBuilder.ToString()) { UseShellExecute = true });
         }
 
         private void cmdTel_Click(object sender, RoutedEventArgs e)
@@ -711,7 +710,7 @@ namespace CalreVio
             // nothing.
             if (!String.IsNullOrEmpty(txtWeb.Text))
             {
-                Process.Start(txtWeb.Text);
+                Process.Start(new ProcessStartInfo(txtWeb.Text) { UseShellExecute = true });
             }
         }
 
@@ -899,6 +898,7 @@ namespace CalreVio
                 // mailto address is started through the shell, which opens the default mail
                 // program.
                 myProcess.StartInfo.FileName = "mailto:" + strMail + "?subject=Abrechnungsgenehmigung: " + txtMatchcode.Text + " - " + chkAbrGen.IsChecked;
+                myProcess.StartInfo.UseShellExecute = true;
                 myProcess.Start();
             }
         }
@@ -948,6 +948,7 @@ namespace CalreVio
                 string strMail = basAbfragen.gPersInfo1(User, "E-Mail Versand Empfänger");
                 Process myProcess = new Process();
                 myProcess.StartInfo.FileName = "mailto:" + strMail + "?subject=Behandlungsgenehmigung: " + txtMatchcode.Text + " - " + chkBehGen.IsChecked;
+                myProcess.StartInfo.UseShellExecute = true;
                 myProcess.Start();
             }
         }

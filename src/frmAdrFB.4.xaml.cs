@@ -1,5 +1,3 @@
-using NORRETO.NetBase;
-using NORRETO.Data;
 using System;
 using System.Linq;
 using System.Data;
@@ -9,30 +7,11 @@ using System.Data.Entity;
 using Microsoft.Win32;
 using System.Data.SqlTypes;
 using System.Net.Mail;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
-using MySql.Data.MySqlClient;
-using combit.ListLabel22;
-using Ionic.Zip;
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Deployment.WindowsInstaller;
-using AddTapiCLI;
-using combit.ListLabel22.Previewer.Wpf;
-using MindFusion.Scheduling.Wpf;
-using Xceed.Wpf.Toolkit.PropertyGrid.Attributes;
-using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
-using Xceed.Wpf.Toolkit;
 using System.Resources;
-using MindFusion.Scheduling;
 using System.Windows.Input.StylusPlugIns;
-using System.Data;
-using MindFusion.Diagnostics;
 using System.Windows.Threading;
 using System.Windows.Media.Media3D;
-using combit.ListLabel22.DataProviders;
 using EntityState = System.Data.Entity.EntityState;
-using combit.ListLabel22.Wpf;
 using System.Linq.Expressions;
 
 

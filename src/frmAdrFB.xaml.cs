@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using MindFusion.Common;
-using MindFusion.Scheduling.Wpf;
 
 namespace CalreVio
 {
@@ -16,7 +14,7 @@ namespace CalreVio
         private ListCollectionView view;
         private EvdaTroEntities EntitiesString;
         private bool AdrAdrArt, AdrAkt, AdrAP, AdrArch, AdrBank, AdrBem, AdrDatei, AdrDSGVO, AdrDup, AdrNetz, AdrProj,
-            AdrZert, AdrZugang, AdrZuord, AdrGebInfo, AdrGespInfo;
+            AdrZert, AdrZugang, AdrZuord, AdrGebInfo, AdrGespInfo, AdrArchiv;
         private bool AktEMail, AktMicro, AktTel, AktWord;
         private bool GlobalArch, GlobalMaps;
         private bool StammZahlart, StammLand;
@@ -256,6 +254,7 @@ namespace CalreVio
                             chkPR.IsChecked = RecKurs.boolPr;
                             txtPRam.SelectedDate = RecKurs.datePr;
                             chkPRAK.IsChecked = RecKurs.boolPrAK;
+                            chkVer.IsChecked = RecKurs.boolVer;
                             // With no hours stored this gives an empty text, not zero.
                             txtStd.Text = RecKurs.intStunden.ToString();
                             txtBemKurs.Text = RecKurs.memoBemerkung;
