@@ -958,6 +958,23 @@ namespace CalreVio
             this.pGesperrt();
         }
 
+        private void chkTLN_Click(object sender, RoutedEventArgs e)
+        {
+            if (chkTLN.IsChecked == true)
+            {
+                this.pTLNAnsichtOn();
+            }
+            else
+            {
+                this.pTLNAnsichtOff();
+            }
+        }
+
+        private void lstAdrArt_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            this.pAdrArt();
+        }
+
         #endregion Methods
     }
 }

@@ -1,5 +1,6 @@
 using System;
 
+using System.Collections.Generic;
 
 using System.Data.Entity;
 
@@ -9,7 +10,9 @@ using System.Linq;
 
 using System.Windows;
 
+using System.Windows.Controls;
 
+using System.Windows.Media;
 
 using static CalreVio.basAbfragen;
 
@@ -298,6 +301,209 @@ namespace CalreVio
 
             cmdBreak.Visibility = Visibility.Hidden;
 
+        }
+
+        private void pCenterWindowOnScreen()
+        {
+            // Centred across the primary screen and at its top edge, as the window is tall.
+            this.Left = (System.Windows.SystemParameters.PrimaryScreenWidth / 2) - (this.Width / 2);
+            this.Top = 0;
+        }
+
+        /// <summary>The input fields of the given panels (each Grid holds one WrapPanel).</summary>
+        private IEnumerable<UIElement> pFelder(params Grid[] Teile)
+        {
+            return Teile.SelectMany(t => ((Panel)t.Children[0]).Children.Cast<UIElement>())
+                .Where(f => f is TextBox || f is ComboBox || f is CheckBox || f is DatePicker);
+        }
+
+        /// <summary>Browse mode: the address fields are locked, New/Edit/Delete follow the rights.</summary>
+        private void pFelderDisabled()
+        {
+            pFelderModus(false, false);
+            lblNeu.Visibility = Visibility.Hidden;
+            lblAendern.Visibility = Visibility.Hidden;
+            cmdDSNeu.IsEnabled = DSAdd;
+            cmdDSEdit.IsEnabled = DSEdit;
+            cmdDSDel.IsEnabled = DSDel;
+            // Filter löschen is only offered while a filter is set.
+            cmdFilterDel.IsEnabled = lblFilter.Visibility == Visibility.Visible;
+        }
+
+        /// <summary>Edit mode: 1 frees the address fields, 0 the course fields (their panel is shown by the caller).</summary>
+        private void pFelderEnabled(int Bereich)
+        {
+            pFelderModus(true, Bereich == 1);
+            cmdDSNeu.IsEnabled = cmdDSEdit.IsEnabled = cmdDSDel.IsEnabled = cmdFilterDel.IsEnabled = false;
+            if (Bereich == 1) txtNameA.Focus();
+        }
+
+        /// <summary>While editing only Save and Undo stay usable, so the record, area and list cannot change.</summary>
+        private void pFelderModus(bool Bearbeiten, bool Adresse)
+        {
+            cmdDSSave.IsEnabled = cmdDSUndo.IsEnabled = Bearbeiten;
+            foreach (Control Feld in new Control[] { cmdDSF, cmdDS1B, cmdDS1V, cmdDSL, cmdPrint, cmdRefresh, cmdClose, cmdFilter, cboSuchbegriff, cboFilterFeld, cboGrpFilter, cboBereich, dgDaten })
+                Feld.IsEnabled = !Bearbeiten;
+            foreach (var Feld in pFelder(DatenEinzel, GebInfo, DatenEinzelFB))
+                Feld.IsEnabled = Adresse;
+            cmdMatchcode.IsEnabled = Adresse;
+        }
+
+        private void pFelderLeeren(IEnumerable<UIElement> Felder)
+        {
+            foreach (var Feld in Felder)
+            {
+                if (Feld is TextBox) ((TextBox)Feld).Text = "";
+                else if (Feld is CheckBox) ((CheckBox)Feld).IsChecked = false;
+                else if (Feld is DatePicker) ((DatePicker)Feld).SelectedDate = null;
+                else { ((ComboBox)Feld).SelectedIndex = -1; ((ComboBox)Feld).Text = ""; }
+            }
+        }
+
+        /// <summary>Empties the address for a new record; Save reads the dates back from txtAng and txtAend.</summary>
+        private void pFelderReset()
+        {
+            pFelderLeeren(pFelder(DatenEinzel, GebInfo, DatenEinzelFB));
+            txtNr.Text = "";
+            txtAng.Text = DateTime.Now.ToShortDateString();
+            txtAend.Text = DateTime.Now.ToShortDateString();
+        }
+
+        private void pFelderResetKurs()
+        {
+            pFelderLeeren(pFelder(DatenEinzelKurs));
+        }
+
+        /// <summary>Lists of the address and course fields; cmdCBORefresh keeps their selections.</summary>
+        private void pCBOFill()
+        {
+            cboAnredeVor.ItemsSource = new[] { "Firma", "Herr", "Frau" };
+            using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
+            {
+                cboBriefanrede.ItemsSource = Entities.qryCBOAnrede().ToList();
+                cboBriefanrede.DisplayMemberPath = "strAnrede";
+                cboBriefanrede.SelectedValuePath = "strAnrede";
+                cboKreditZahlZiel.ItemsSource = Entities.qryCBOZahlart().ToList();
+                cboDebitZahlZiel.ItemsSource = Entities.qryCBOZahlart().ToList();
+                cboBer1.ItemsSource = Entities.qryCBOFBBer1().ToList();
+                cboKursInfo.ItemsSource = Entities.qryCBOFBKursInfo().ToList();
+                cboStatus.ItemsSource = Entities.qryCBOFBStatusVertrag().ToList();
+            }
+            foreach (var Feld in new[] { cboKreditZahlZiel, cboDebitZahlZiel })
+            {
+                Feld.DisplayMemberPath = "strKurztext";
+                Feld.SelectedValuePath = "cntNr";
+            }
+            foreach (var Feld in new[] { cboBer1, cboKursInfo, cboStatus })
+            {
+                Feld.DisplayMemberPath = "strKuerzel";
+                Feld.SelectedValuePath = "cntNr";
+            }
+        }
+
+        /// <summary>Search history, filter fields (columns of qryAdrFB) and the groups.</summary>
+        private void pCBOFillSuche()
+        {
+            cboFilterFeld.ItemsSource = new[] { "strMatchcode", "strNameA", "strVorname", "strNachname", "strStrasse", "strStrassePLZ", "strStrasseOrt", "strTel1", "strEmail1" };
+            using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
+            {
+                cboSuchbegriff.ItemsSource = Entities.qryCBOHistorieSuche(User).ToList();
+                cboSuchbegriff.DisplayMemberPath = "strSuche";
+                cboGrpFilter.ItemsSource = Entities.qryCBOGruppe(User, GlobalArch, "Alle").ToList();
+                cboGrp.ItemsSource = Entities.qryCBOGruppe(User, GlobalArch, "Alle").ToList();
+            }
+            foreach (var Feld in new[] { cboGrpFilter, cboGrp })
+            {
+                Feld.DisplayMemberPath = "strTitel";
+                Feld.SelectedValuePath = "cntNr";
+            }
+        }
+
+        private void pFilterSet()
+        {
+            string Suche = cboSuchbegriff.Text;
+            if (string.IsNullOrEmpty(Suche))
+            {
+                MessageBox.Show("Sie haben keinen Suchbegriff eingegeben!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
+                cboSuchbegriff.Focus();
+                return;
+            }
+            // Matches the text anywhere in the field chosen in cboFilterFeld, e.g. "Ton" becomes "%Ton%".
+            ParFilter = "%" + Suche + "%";
+            // The text joins the user's search history, which pCBOFillSuche lists.
+            using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
+            {
+                if (!Entities.tblHistorieSuche.Any(p => p.lngUser == User && p.strSuche == Suche))
+                {
+                    Entities.tblHistorieSuche.Add(new tblHistorieSuche { lngUser = User, strSuche = Suche });
+                    Entities.SaveChanges();
+                }
+            }
+            ViewFill();
+            cmdFilterDel.IsEnabled = true;
+            lblFilter.Visibility = Visibility.Visible;
+        }
+
+        private void pFilterDel()
+        {
+            // The placeholder stands for "no filter" and lists every address.
+            ParFilter = "XXXXXXXXX";
+            ViewFill();
+            cmdFilterDel.IsEnabled = false;
+            lblFilter.Visibility = Visibility.Hidden;
+            cboSuchbegriff.Text = "";
+            cboSuchbegriff.Focus();
+        }
+
+        /// <summary>A red Favorit button marks a favourite of FavUser (cmdAdrFav_Click compares with Brushes.Red).</summary>
+        private void pBtn()
+        {
+            int ID = string.IsNullOrEmpty(txtNr.Text) ? 0 : Convert.ToInt32(txtNr.Text);
+            using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
+            {
+                cmdAdrFav.Foreground = Entities.tblAdrFav.Any(p => p.lngNrAdr == ID && p.lngNrUser == FavUser) ? Brushes.Red : Brushes.Black;
+            }
+            // Only a saved address can be a favourite.
+            cmdAdrFav.IsEnabled = ID != 0;
+        }
+
+        private void pGebDatum()
+        {
+            lblAlter.Content = "";
+            if (txtGebDatum.SelectedDate.HasValue)
+            {
+                DateTime Geb = txtGebDatum.SelectedDate.Value.Date;
+                int Alter = DateTime.Today.Year - Geb.Year;
+                // Not yet had this year's birthday.
+                if (Geb > DateTime.Today.AddYears(-Alter)) Alter--;
+                lblAlter.Content = "Alter: " + Alter;
+            }
+        }
+
+        private void pGesperrt()
+        {
+            lblGesp.Foreground = cmdGesperrtInfo.Foreground = chkGesp.IsChecked == true ? Brushes.Red : Brushes.Black;
+        }
+
+        /// <summary>Lists the addresses at the same street, country and postcode.</summary>
+        private void pDub()
+        {
+            try
+            {
+                if (!AdrDup)
+                {
+                    MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                }
+                else
+                {
+                    frmAdr_Dup frmAdr_Dup = new frmAdr_Dup("Adr", txtStrasse.Text, txtStrasseLand.Text, txtStrassePLZ.Text);
+                    frmAdr_Dup.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion

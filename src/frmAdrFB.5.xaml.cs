@@ -210,5 +210,42 @@ namespace CalreVio
             // The grid is filled once on load; Window_Activated handles later updates.
             ViewFill();
         }
+
+        //Kurse der aktuellen Adresse im Datagrid
+        private void dgDatenFill()
+        {
+            int ID = string.IsNullOrEmpty(txtNr.Text) ? 0 : Convert.ToInt32(txtNr.Text);
+            using (EntitiesString = new EvdaTroEntities())
+            {
+                dgDaten.ItemsSource = EntitiesString.qryAdrFBKurse(ID).ToList();
+            }
+        }
+
+        //Doppelklick auf einen Kurs: bearbeiten
+        private void dgDaten_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            // The grid holds courses, so the course area is chosen before editing.
+            if (cmdDSEdit.IsEnabled)
+            {
+                cboBereich.SelectedIndex = 1;
+                cmdDSEdit_Click(cmdDSEdit, e);
+            }
+        }
+
+        /// <summary>
+        /// Each function key follows the enabled state of its button, so the keys obey the rights
+        /// and the edit mode as the buttons do.
+        /// </summary>
+        private void OnKeyDownHandler(object sender, KeyEventArgs e)
+        {
+            if (e.Key == Key.F2 && cmdDSNeu.IsEnabled) cmdDSNeu_Click(cmdDSNeu, e);
+            else if (e.Key == Key.F3 && cmdDSEdit.IsEnabled) cmdDSEdit_Click(cmdDSEdit, e);
+            else if (e.Key == Key.F4 && cmdDSSave.IsEnabled) cmdDSSave_Click(cmdDSSave, e);
+            else if (e.Key == Key.F5 && cmdDSDel.IsEnabled) cmdDSDel_Click(cmdDSDel, e);
+            else if (e.Key == Key.F6 && cmdDSUndo.IsEnabled) cmdDSUndo_Click(cmdDSUndo, e);
+            else if (e.Key == Key.F7 && cmdPrint.IsEnabled) cmdPrint_Click(cmdPrint, e);
+            else if (e.Key == Key.F8 && cmdRefresh.IsEnabled) cmdRefresh_Click(cmdRefresh, e);
+            else if (e.Key == Key.F12 && cmdClose.IsEnabled) Close();
+        }
     }
 }
