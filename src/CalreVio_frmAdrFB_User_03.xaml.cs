@@ -195,15 +195,15 @@ namespace CalreVio
                             Entities.SaveChanges();
                         }
                     }
-                    // The participant details are saved for new and existing addresses alike.
-                    // txtNrFB must hold the number of an existing tblAdrFBInfo row, otherwise the
-                    // conversion or the null row throws.
+                    // The participant details are saved for new and existing addresses alike. An
+                    // address without a tblAdrFBInfo row (empty txtNrFB) gets one here.
                     if (chkTLN.IsChecked == true)
                     {
                         using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
                         {
-                            int IDTln = Convert.ToInt32(txtNrFB.Text);
-                            tblAdrFBInfo UpdAdrTln = Entities.tblAdrFBInfo.Where(p => p.cntNr == IDTln).FirstOrDefault();
+                            int IDTln = string.IsNullOrEmpty(txtNrFB.Text) ? 0 : Convert.ToInt32(txtNrFB.Text);
+                            tblAdrFBInfo UpdAdrTln = Entities.tblAdrFBInfo.Where(p => p.cntNr == IDTln).FirstOrDefault()
+                                ?? Entities.tblAdrFBInfo.Add(new tblAdrFBInfo { lngNrAdr = Convert.ToInt32(txtNr.Text) });
                             
                             UpdAdrTln.boolBehGen = chkBehGen.IsChecked;
                             UpdAdrTln.dateBehGen = txtBehGen.SelectedDate;
@@ -220,6 +220,7 @@ namespace CalreVio
                             UpdAdrTln.boolErm = chkErm.IsChecked;
                             UpdAdrTln.boolVers = chkVers.IsChecked;
                             Entities.SaveChanges();
+                            txtNrFB.Text = UpdAdrTln.cntNr.ToString();
                         }
                     }
                     // A visible lblNeu marks a record that was saved for the first time. The
