@@ -1,0 +1,39 @@
+// Stand-in for combit List & Label 22 (combit.ListLabel22), the report designer and printer that
+// can't be had here. It holds only the members the program calls; designing, printing and exporting
+// do nothing, so the code around them runs.
+using System;
+using System.Collections.Generic;
+
+namespace combit.ListLabel22
+{
+    public enum LlExportTarget { Xltx }
+
+    public enum LlExportOption { AutoPageNumbersUpdate, XltxLaneNames }
+
+    public class ExportConfiguration
+    {
+        public ExportConfiguration(LlExportTarget exportTarget, string exportFile, string projectFile)
+        {
+        }
+
+        public bool ShowResult { get; set; }
+    }
+
+    public class ListLabel : IDisposable
+    {
+        public string LicensingInfo { get; set; }
+        public string AutoProjectFile { get; set; }
+        public bool AutoShowSelectFile { get; set; }
+        public object DataSource { get; set; }
+        public Dictionary<string, object> Variables { get; } = new Dictionary<string, object>();
+        public Dictionary<LlExportOption, string> ExportOptions { get; } = new Dictionary<LlExportOption, string>();
+
+        public void Design() { }
+
+        public void Print() { }
+
+        public void Export(ExportConfiguration exportConfiguration) { }
+
+        public void Dispose() { }
+    }
+}
