@@ -122,7 +122,7 @@ namespace CalreVio
                                 var withBlock = tbl;
                                 // The sum is an int, so Convert.ToByte throws an OverflowException
                                 // once the level would pass 255.
-                                withBlock.byteMahnstufe = Convert.ToByte(withBlock.byteMahnstufe + 1);
+                                withBlock.byteMahnstufe = Convert.ToByte((withBlock.byteMahnstufe ?? 0) + 1);
                                 withBlock.dateMahnung = dateMahnung;
                             }
                         }
