@@ -223,10 +223,10 @@ namespace CalreVio
         /// <param name="e"></param>
         private void OnKeyDownHandler(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.F2)
+            if (e.Key == Key.F2 && cmdStart.IsEnabled)
                 cmdStart_Click(cmdStart, e);
-            // F3 sends "quit!" to RecordingProcess, so it needs a recording that has been started.
-            if (e.Key == Key.F3)
+            // F2 and F3 run only while their buttons are enabled, so F3 needs a started recording.
+            if (e.Key == Key.F3 && cmdStop.IsEnabled)
                 cmdStop_Click(cmdStop, e);
             if (e.Key == Key.F12)
                 Close();
@@ -408,8 +408,8 @@ namespace CalreVio
             if (txtFileName.Text == string.Empty)
                 return;
             string pathToMove = lblFilePfad.Content + txtFileName.Text;
-            if (File.Exists(txtFileName.Text))
-                pathToMove = GenerateAutoFileName();
+            if (File.Exists(pathToMove))
+                pathToMove = lblFilePfad.Content + (txtFileName.Text = GenerateAutoFileName());
             File.Move(pathToSavedFile, pathToMove);
         }
 
@@ -441,7 +441,7 @@ namespace CalreVio
         {
             try
             {
-                RecordingProcess.StandardInput.WriteLine("quit!");
+                if (!RecordingProcess.HasExited) RecordingProcess.StandardInput.WriteLine("quit!");
                 RecordingProcess.WaitForExit();
                 RecordingProcess.Close();
                 SaveRecording();
@@ -517,6 +517,7 @@ namespace CalreVio
             {
                 txtNr.Text = lngAdrNr1;
                 cboMatchcode.Text = matchcode;
+                lblFilePfad.Content = Pfad + matchcode + @"\Aufnahme\";
                 Application.Current.Properties["gAdrNr1"] = "";
                 Application.Current.Properties["gAdrNr2"] = "";
                 Application.Current.Properties["gAdrMatchcode"] = "";
