@@ -110,7 +110,7 @@ namespace CalreVio
         listLabel1.Export(exportConfiguration);
         try
         {
-          Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
+          Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application() { Visible = true };
           this.doc = wordApp.Documents.Add((object) fileName1);
           this.doc.MailMerge.MainDocumentType = WdMailMergeMainDocType.wdFormLetters;
           MailMerge mailMerge = this.doc.MailMerge;
@@ -488,6 +488,13 @@ namespace CalreVio
       {
         int num = (int) System.Windows.MessageBox.Show("Der Ordner ist nicht vorhanden!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
       }
+    }
+
+    private void pTextmarke(string strTextmarke, string strText)
+    {
+      // Puts the text into the bookmark of that name in the open document; a template without it stays as it is.
+      if (this.doc.Bookmarks.Exists(strTextmarke))
+        this.doc.Bookmarks[strTextmarke].Range.Text = strText;
     }
 
     private void pZugriff()
