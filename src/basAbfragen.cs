@@ -330,11 +330,11 @@ namespace CalreVio
             FileInfo checkFile = new FileInfo(getFile);
             if (checkFile.Exists)
             {
-                // On .NET Framework UseShellExecute defaults to true, so the document itself can
-                // be given as FileName.
+                // With UseShellExecute the document itself can be given as FileName.
                 Process ExtTransfer = new Process();
                 ProcessStartInfo ExtTransferInfo = new ProcessStartInfo
                 {
+                    UseShellExecute = true,
                     FileName = getFile,
                     Arguments = "",
                     CreateNoWindow = true
