@@ -8,6 +8,8 @@ namespace combit.ListLabel22
 {
     public enum LlExportTarget { Xltx }
 
+    public enum LlProject { Card }
+
     public enum LlExportOption { AutoPageNumbersUpdate, XltxLaneNames }
 
     public class ExportConfiguration
@@ -23,6 +25,7 @@ namespace combit.ListLabel22
     {
         public string LicensingInfo { get; set; }
         public string AutoProjectFile { get; set; }
+        public LlProject AutoProjectType { get; set; }
         public bool AutoShowSelectFile { get; set; }
         public object DataSource { get; set; }
         public Dictionary<string, object> Variables { get; } = new Dictionary<string, object>();
