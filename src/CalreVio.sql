@@ -552,6 +552,14 @@ CREATE TABLE tblProtAdr (
   lngNrAdrAP INT,
   strBereich NVARCHAR
 );
+CREATE TABLE tblSerienbrief (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrAdr INT,
+  lngNrAdrAP INT,
+  lngUser INT,
+  boolSelect BIT
+);
 CREATE TABLE tblStammAdrArt (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -716,6 +724,12 @@ CREATE TABLE tblStammFBTerm (
   intUEDoz INT,
   boolOnline BIT
 );
+CREATE TABLE tblStammFBTermBer (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngNrTerm INT,
+  lngNrBer1 INT
+);
 CREATE TABLE tblStammFBTermDoz (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -821,6 +835,11 @@ CREATE TABLE tblStammNetz (
   strTitel NVARCHAR,
   strLinkProfile NVARCHAR
 );
+CREATE TABLE tblStammOrdner (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strOrdner NVARCHAR
+);
 CREATE TABLE tblStammPLZOrt (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -878,6 +897,12 @@ CREATE TABLE tblStammPersConfigOut (
   strInfo1 NVARCHAR,
   strInfo2 NVARCHAR,
   strInfo3 NVARCHAR
+);
+CREATE TABLE tblStammPersGruppe (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngUser INT,
+  lngNrGrp INT
 );
 CREATE TABLE tblStammPersZugriff (
   SSMA_TimeStamp BLOB,
@@ -1041,6 +1066,29 @@ CREATE TABLE tblStammPersZugriffModule (
   boolLeihStammBereich BIT,
   boolLeihStammHist BIT,
   boolFBMySQL BIT
+);
+CREATE TABLE tblStammProj1 (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  strProjekt NVARCHAR,
+  strProjektNr NVARCHAR,
+  dateDatumBis DATETIME,
+  strBetreff NVARCHAR,
+  memoBemerkung1 NVARCHAR,
+  boolArchiv BIT,
+  lngUser INT,
+  boolPrivat BIT
+);
+CREATE TABLE tblStammProj2 (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngProj1 INT,
+  strKuerzel NVARCHAR,
+  strTitel NVARCHAR,
+  memoBemerkung1 NVARCHAR,
+  boolArchiv BIT,
+  lngUser INT,
+  boolPrivat BIT
 );
 CREATE TABLE tblStammStatus (
   SSMA_TimeStamp BLOB,
@@ -1274,3 +1322,10 @@ INSERT INTO tblStammAnreden (strAnrede, boolVorname, boolNachname) VALUES ('Frau
 INSERT INTO tblStammAnreden (strAnrede, boolVorname, boolNachname) VALUES ('Firma', 0, 0);
 INSERT INTO tblStammFakturaNrKreis (strBereich, strTitel, intBereichNr) VALUES ('Debitor-Nr', 'Standard', 10000);
 INSERT INTO tblStammFakturaNrKreis (strBereich, strTitel, intBereichNr) VALUES ('Kreditor-Nr', 'Standard', 70000);
+
+-- Contact kinds (letter, e-mail and phone, out and in)
+INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolBriefEx, boolStd) VALUES ('B', 'Brief', 1, 1);
+INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolMailAn) VALUES ('EE', 'E-Mail Eingang', 1);
+INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolMailEx) VALUES ('EA', 'E-Mail Ausgang', 1);
+INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolTelAn) VALUES ('TE', 'Telefon Eingang', 1);
+INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolTelEx) VALUES ('TA', 'Telefon Ausgang', 1);
