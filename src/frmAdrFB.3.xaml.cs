@@ -404,7 +404,7 @@ namespace CalreVio
         /// <summary>Search history, filter fields (columns of qryAdrFB) and the groups.</summary>
         private void pCBOFillSuche()
         {
-            cboFilterFeld.ItemsSource = new[] { "strMatchcode", "strNameA", "strVorname", "strNachname", "strStrasse", "strStrassePLZ", "strStrasseOrt", "strTel1", "strEmail1" };
+            cboFilterFeld.ItemsSource = new[] { "strMatchcode", "strNameA", "strVorname", "strNachname", "strStrasse", "strStrassePLZ", "strStrasseOrt", "strTel1" };
             using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
             {
                 cboSuchbegriff.ItemsSource = Entities.qryCBOHistorieSuche(User).ToList();
