@@ -449,6 +449,15 @@ CREATE TABLE tblAdrZuord (
   lngNrAdrZuordnung INT,
   memoBemerkung1 NVARCHAR
 );
+CREATE TABLE tblAkt_Ank (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  dateDatum DATETIME,
+  strTel NVARCHAR,
+  lngNrAdr INT,
+  lngNrAdrAP INT,
+  lngUser INT
+);
 CREATE TABLE tblAkt_Timer (
   SSMA_TimeStamp BLOB,
   cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -514,6 +523,12 @@ CREATE TABLE tblFakturaPos (
   decEKPreisG DECIMAL(19,4),
   decRohertragG DECIMAL(19,4),
   decRohertragProz DECIMAL(19,4)
+);
+CREATE TABLE tblHistorieSuche (
+  SSMA_TimeStamp BLOB,
+  cntNr INTEGER PRIMARY KEY AUTOINCREMENT,
+  lngUser INT,
+  strSuche NVARCHAR
 );
 CREATE TABLE tblLeihverkehr (
   SSMA_TimeStamp BLOB,
