@@ -1,7 +1,5 @@
 using combit.ListLabel22;
 using combit.ListLabel22.DataProviders;
-using combit.ListLabel22.Windows;
-using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,9 +1,5 @@
-using MindFusion.Scheduling;
-using MindFusion.Scheduling.Wpf;
-using sev.Lock;
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using combit.ListLabel22;
 using System.Windows.Threading;
 using System.Security;
 

@@ -1,7 +1,5 @@
-using MindFusion.Scheduling.Wpf;
 using System.Windows;
 using System.Windows.Controls;
-using CalreVio.code;
 
 namespace CalreVio
 {

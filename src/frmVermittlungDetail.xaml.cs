@@ -6,17 +6,12 @@ using System.Windows.Input;
 
 using System.Windows.Threading;
 
-using System.Data.SqlClient;
-using System.Data.OleDb;
-
-
-using sev.Dateiliste;
 
 
 
 
-using sev.Lock;
-using QueryReports;
+
+
 
 namespace CalreVio
 {
