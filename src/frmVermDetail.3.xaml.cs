@@ -633,16 +633,16 @@ namespace CalreVio
             {
                 txtAGPreis1.Text = "0";
             }
-            if (string.IsNullOrEmpty(txtSpedSumme2.Text))
+            if (string.IsNullOrEmpty(txtAGSumme1.Text))
             {
-                txtSpedSumme2.Text = "0";
+                txtAGSumme1.Text = "0";
             }
 
             // Berechne Betrag
             txtAGSumme1.Text = Convert.ToString(pSumme(txtAGPreis1.Text, cboAGPreis1.Text, txtAGGew1.Text, cboAGGew1.Text));
 
             // VAT uses the standard rate StdMwSt as a percentage. Example: 200 × 19 / 100 = 38.
-            decimal MwSt = Convert.ToDecimal(txtSpedSumme2.Text) * Convert.ToDecimal(StdMwSt) / 100;
+            decimal MwSt = Convert.ToDecimal(txtAGSumme1.Text) * Convert.ToDecimal(StdMwSt) / 100;
             txtAGMwStBetrag1.Text = MwSt.ToString();
         }
 
