@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace combit.ListLabel22
 {
-    public enum LlExportTarget { Xltx }
+    public enum LlExportTarget { Xltx, Pdf }
 
     public enum LlProject { Card }
 
@@ -21,12 +21,23 @@ namespace combit.ListLabel22
         public bool ShowResult { get; set; }
     }
 
+    public delegate void AutoDefineElementHandler(object sender, AutoDefineElementEventArgs e);
+
+    public class AutoDefineElementEventArgs : EventArgs
+    {
+        public string Name { get; set; }
+        public object Value { get; set; }
+    }
+
     public class ListLabel : IDisposable
     {
+        public event AutoDefineElementHandler AutoDefineField;
         public string LicensingInfo { get; set; }
         public string AutoProjectFile { get; set; }
         public LlProject AutoProjectType { get; set; }
         public bool AutoShowSelectFile { get; set; }
+        public bool AutoShowPrintOptions { get; set; }
+        public bool CheckUsedIdentifiers { get; set; }
         public object DataSource { get; set; }
         public Dictionary<string, object> Variables { get; } = new Dictionary<string, object>();
         public Dictionary<LlExportOption, string> ExportOptions { get; } = new Dictionary<LlExportOption, string>();
@@ -38,5 +49,19 @@ namespace combit.ListLabel22
         public void Export(ExportConfiguration exportConfiguration) { }
 
         public void Dispose() { }
+    }
+}
+
+namespace combit.ListLabel22.DataProviders
+{
+    public class DataProviderCollection : List<object>
+    {
+    }
+
+    public class ObjectDataProvider
+    {
+        public ObjectDataProvider(object data)
+        {
+        }
     }
 }
