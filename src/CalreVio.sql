@@ -1344,3 +1344,8 @@ INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolMailAn) VALUES ('
 INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolMailEx) VALUES ('EA', 'E-Mail Ausgang', 1);
 INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolTelAn) VALUES ('TE', 'Telefon Eingang', 1);
 INSERT INTO tblStammKontaktart (strKuerzel, strKontaktart, boolTelEx) VALUES ('TA', 'Telefon Ausgang', 1);
+
+-- Standard VAT rate and unit (a new order preselects them)
+INSERT INTO tblStammMwSt (decSatz, boolStd) VALUES (19, 1);
+INSERT INTO tblStammMwSt (decSatz, boolStd) VALUES (7, 0);
+INSERT INTO tblStammEinheit (strTitel, boolStd) VALUES ('kg', 1);

@@ -81,12 +81,10 @@ namespace CalreVio
                 tblStammMwSt qtblStammMwSt = EntitiesString.tblStammMwSt.Where(p => p.boolStd == true).FirstOrDefault();
                 StdMwSt = qtblStammMwSt.cntNr.ToString();
             }
-            // The standard VAT row's cntNr is used directly as the combo index, so the VAT combos
-            // must list their rows in cntNr order starting at 0. For example, a standard row with
-            // cntNr 2 selects the third entry.
-            cboAGMwSt2.SelectedIndex = Convert.ToInt32(StdMwSt);
-            cboSpedMwSt2.SelectedIndex = Convert.ToInt32(StdMwSt);
-            cboANMwSt2.SelectedIndex = Convert.ToInt32(StdMwSt);
+            // The standard VAT row is selected by its cntNr, the value of the VAT combos.
+            cboAGMwSt2.SelectedValue = Convert.ToInt32(StdMwSt);
+            cboSpedMwSt2.SelectedValue = Convert.ToInt32(StdMwSt);
+            cboANMwSt2.SelectedValue = Convert.ToInt32(StdMwSt);
 
             using (EntitiesString = new EvdaTroEntities())
             {
@@ -479,7 +477,7 @@ namespace CalreVio
                 cboAGArtEinheit2.Text = StdEinheit;
                 // This uses the same cntNr-as-index rule as the order-level VAT combos. The
                 // line-item VAT combos must follow the same ordering.
-                cboAGArtMwSt2.SelectedIndex = Convert.ToInt32(StdMwSt);
+                cboAGArtMwSt2.SelectedValue = Convert.ToInt32(StdMwSt);
             }
             else if (Tabs.SelectedIndex == 2)
             {
@@ -489,7 +487,7 @@ namespace CalreVio
                 tabAG.IsEnabled = false;
                 tabAN.IsEnabled = false;
                 cboSpedArtEinheit2.Text = StdEinheit;
-                cboSpedArtMwSt2.SelectedIndex = Convert.ToInt32(StdMwSt);
+                cboSpedArtMwSt2.SelectedValue = Convert.ToInt32(StdMwSt);
             }
             else if (Tabs.SelectedIndex == 3)
             {
@@ -499,7 +497,7 @@ namespace CalreVio
                 tabAG.IsEnabled = false;
                 tabSped.IsEnabled = false;
                 cboANArtEinheit2.Text = StdEinheit;
-                cboANArtMwSt2.SelectedIndex = Convert.ToInt32(StdMwSt);
+                cboANArtMwSt2.SelectedValue = Convert.ToInt32(StdMwSt);
             }
             pArtFelderDisabled();
             // The order-level buttons and the view combo are disabled until the line item is saved

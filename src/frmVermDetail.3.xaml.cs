@@ -641,8 +641,8 @@ namespace CalreVio
             // Berechne Betrag
             txtAGSumme1.Text = Convert.ToString(pSumme(txtAGPreis1.Text, cboAGPreis1.Text, txtAGGew1.Text, cboAGGew1.Text));
 
-            // VAT uses the standard rate StdMwSt as a percentage. Example: 200 × 19 / 100 = 38.
-            decimal MwSt = Convert.ToDecimal(txtAGSumme1.Text) * Convert.ToDecimal(StdMwSt) / 100;
+            // VAT uses the rate of the client's VAT row as a percentage. Example: 200 × 19 / 100 = 38.
+            decimal MwSt = Convert.ToDecimal(txtAGSumme1.Text) * Convert.ToDecimal(cboAGMwSt2.Text) / 100;
             txtAGMwStBetrag1.Text = MwSt.ToString();
         }
 
