@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Data.SQLite;
 using System.IO;
 using Xunit;
@@ -21,6 +23,9 @@ namespace CalreVio.Tests
                 }
             }
         }
+
+        /// <summary>The numbers of a test's own block Von..Von+99, in the query's order.</summary>
+        public static int[] Meine(IEnumerable<int> Nrn, int Von) => Nrn.Where(p => p >= Von && p < Von + 100).ToArray();
 
         /// <summary>Runs SQL with its values as parameters @p0, @p1, ...</summary>
         public static void Sql(string Text, params object[] Werte)
