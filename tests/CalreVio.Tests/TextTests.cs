@@ -38,7 +38,7 @@ namespace CalreVio.Tests
         {
             Assert.True(basPruefen.gIsValidEmail("max.muster@beispiel.de"));
             Assert.True(basPruefen.gIsValidEmail("\"max muster\"@beispiel.de"));
-            Assert.True(basPruefen.gIsValidEmail("max@[192.168.1.1]"));
+            Assert.True(basPruefen.gIsValidEmail("max@[127.0.0.1]"));
         }
 
         [Fact]
