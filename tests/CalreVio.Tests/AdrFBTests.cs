@@ -64,6 +64,29 @@ namespace CalreVio.Tests
         }
 
         [Fact]
+        public void Auswahllisten_von_pCBOFill_und_Suchverlauf()
+        {
+            Datenbank.Sql("INSERT INTO tblStammZahlart (strKurztext, strText) VALUES ('14T', '14 Tage netto')");
+            Datenbank.Sql("INSERT INTO tblStammFBBer1 (strKuerzel) VALUES ('B1')");
+            Datenbank.Sql("INSERT INTO tblStammFBKursInfo (strKuerzel) VALUES ('KI')");
+            Datenbank.Sql("INSERT INTO tblStammFBStatusVertrag (strKuerzel) VALUES ('SV')");
+            using (var Entities = new EvdaTroEntities())
+            {
+                Assert.Contains(Entities.qryCBOAnrede().ToList(), p => p.strAnrede == "Herr");
+                Assert.Contains(Entities.qryCBOZahlart().ToList(), p => p.strKurztext == "14T" && p.strText == "14 Tage netto");
+                Assert.Contains(Entities.qryCBOFBBer1().ToList(), p => p.strKuerzel == "B1");
+                Assert.Contains(Entities.qryCBOFBKursInfo().ToList(), p => p.strKuerzel == "KI");
+                Assert.Contains(Entities.qryCBOFBStatusVertrag().ToList(), p => p.strKuerzel == "SV");
+                // pFilterSet keeps each search of the user once; pCBOFillSuche lists them.
+                Entities.tblHistorieSuche.Add(new tblHistorieSuche { lngUser = 7, strSuche = "Meier" });
+                Entities.SaveChanges();
+                Assert.True(Entities.tblHistorieSuche.Any(p => p.lngUser == 7 && p.strSuche == "Meier"));
+                Assert.Equal(new[] { "Meier" }, Entities.qryCBOHistorieSuche(7).Select(p => p.strSuche).ToArray());
+                Assert.Empty(Entities.qryCBOHistorieSuche(8).ToList());
+            }
+        }
+
+        [Fact]
         public void qryAdr_Dup_findet_Adressen_mit_gleicher_Anschrift()
         {
             Datenbank.Sql("INSERT INTO tblAdr (cntNr, strMatchcode, strStrasse, strStrassePLZ, strStrasseLand) VALUES (2501, 'Dup 1', 'Dupweg 1', '12345', 'DE'), (2502, 'Dup 2', 'Dupweg 1', '12345', 'DE'), (2503, 'Dup 3', 'Dupweg 1', '54321', 'DE')");
