@@ -130,7 +130,9 @@ namespace CalreVio
                             // into txtNr makes the next save of this record an update instead of a
                             // second insert.
                             txtNr.Text = NewAdr.cntNr.ToString();
-                            
+                            // The row that Neu added stays in the list as the current address.
+                            view.CommitNew();
+                            pPosition();
                         }
                     }
                     else
@@ -351,8 +353,10 @@ namespace CalreVio
             {
                 if (string.IsNullOrEmpty(txtNr.Text))
                 {
-                    pFelderReset();
-                    ViewFill();
+                    // The row that Neu added to the list goes again; the address current before is shown.
+                    view.CancelNew();
+                    view.MoveCurrentToPosition(PositionNeu);
+                    pPosition();
                 }
                 else
                 {
@@ -416,8 +420,9 @@ namespace CalreVio
                     {
                         using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
                         {
-                            int IDTln = Convert.ToInt32(txtNrFB.Text);
-                            tblAdrFBInfo UpdAdrTln = Entities.tblAdrFBInfo.Where(p => p.cntNr == IDTln).FirstOrDefault();
+                            // An address without a tblAdrFBInfo row (empty txtNrFB) shows empty details.
+                            int IDTln = string.IsNullOrEmpty(txtNrFB.Text) ? 0 : Convert.ToInt32(txtNrFB.Text);
+                            tblAdrFBInfo UpdAdrTln = Entities.tblAdrFBInfo.Where(p => p.cntNr == IDTln).FirstOrDefault() ?? new tblAdrFBInfo();
                             chkBehGen.IsChecked = UpdAdrTln.boolBehGen;
                             txtBehGen.SelectedDate = UpdAdrTln.dateBehGen;
                             chkBehAbg.IsChecked = UpdAdrTln.boolBehAbg;
@@ -595,9 +600,9 @@ namespace CalreVio
 
                 using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
                 {
-                    // A favourite is identified by the address and user pair. A duplicate pair
-                    // makes SingleOrDefault throw. If no pair exists, Remove gets null.
-                    tblAdrFav TblDel = Entities.tblAdrFav.Where(tbl => tbl.lngNrAdr == intNrAdr && tbl.lngNrUser == FavUser).SingleOrDefault();
+                    // A favourite is identified by the address and user pair; those of its
+                    // contact persons are left. A duplicate pair makes SingleOrDefault throw.
+                    tblAdrFav TblDel = Entities.tblAdrFav.Where(tbl => tbl.lngNrAdr == intNrAdr && tbl.lngNrUser == FavUser && (tbl.lngNrAdrAP ?? 0) == 0).SingleOrDefault();
 
                     Entities.tblAdrFav.Remove(TblDel);
                     Entities.SaveChanges();

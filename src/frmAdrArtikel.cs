@@ -5,7 +5,7 @@ using System.Windows;
 
 namespace CalreVio
 {
-    /// <summary>Article prices of one customer (tblStammArtikelAdrPreis), edited in the grid; a double click or "Übernehmen" hands the row to frmVermDetail.</summary>
+    /// <summary>Article prices of one customer (tblStammArtikelAdrPreis), edited in the grid; a double click or "Übernehmen" hands a row whose article exists to frmVermDetail.</summary>
     public class frmAdrArtikel : frmBasis
     {
         private readonly int Adr;
@@ -33,6 +33,8 @@ namespace CalreVio
             try
             {
                 var Artikel = Db.tblStammArtikel.FirstOrDefault(p => p.cntNr == Zeile.lngNrArt);
+                // frmVermDetail takes only a pick with an article number.
+                if (string.IsNullOrEmpty(Artikel?.strArtNr)) return;
                 Pick(("gFeld", Modus == "UeberAG" ? "ArtikelAdrAG" : "ArtikelAdrAN"),
                      ("gUeber1", Artikel?.strArtNr),
                      ("gUeber2", Artikel?.strTitel1),

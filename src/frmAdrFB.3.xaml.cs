@@ -360,6 +360,9 @@ namespace CalreVio
             }
         }
 
+        /// <summary>Position of the address that was current when Neu added a row; Undo returns to it.</summary>
+        private int PositionNeu;
+
         /// <summary>Empties the address for a new record; Save reads the dates back from txtAng and txtAend.</summary>
         private void pFelderReset()
         {
@@ -455,13 +458,13 @@ namespace CalreVio
             cboSuchbegriff.Focus();
         }
 
-        /// <summary>A red Favorit button marks a favourite of FavUser (cmdAdrFav_Click compares with Brushes.Red).</summary>
+        /// <summary>A red Favorit button marks the address's own favourite of FavUser, not one of its contact persons (cmdAdrFav_Click compares with Brushes.Red).</summary>
         private void pBtn()
         {
             int ID = string.IsNullOrEmpty(txtNr.Text) ? 0 : Convert.ToInt32(txtNr.Text);
             using (EvdaTroEntities Entities = EntitiesString = new EvdaTroEntities())
             {
-                cmdAdrFav.Foreground = Entities.tblAdrFav.Any(p => p.lngNrAdr == ID && p.lngNrUser == FavUser) ? Brushes.Red : Brushes.Black;
+                cmdAdrFav.Foreground = Entities.tblAdrFav.Any(p => p.lngNrAdr == ID && p.lngNrUser == FavUser && (p.lngNrAdrAP ?? 0) == 0) ? Brushes.Red : Brushes.Black;
             }
             // Only a saved address can be a favourite.
             cmdAdrFav.IsEnabled = ID != 0;

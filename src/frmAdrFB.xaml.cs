@@ -169,6 +169,9 @@ namespace CalreVio
             switch (cboBereich.SelectedIndex)
             {
                 case 0:
+                    // The fields are bound to the current row, so a new row is added to type into.
+                    PositionNeu = view.CurrentPosition;
+                    view.AddNew();
                     pFelderReset();
                     txtNameA.Focus();
                     pBtn();

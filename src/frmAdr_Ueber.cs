@@ -23,8 +23,12 @@ namespace CalreVio
             txtSuche.KeyDown += (s, e) => { if (e.Key == Key.Return) Fill(); };
             pnlKopf.Children.Add(new Label { Content = "Suche:" });
             pnlKopf.Children.Add(txtSuche);
-            pButton(pnlFuss, "Übernehmen", (s, e) => pUebernehmen());
-            dgDaten.MouseDoubleClick += (s, e) => pUebernehmen();
+            // Opened with a search text (frmAdrFB's filter list) it only lists; the pickers pass "XXXXXXXXX".
+            if (strFilter == "XXXXXXXXX")
+            {
+                pButton(pnlFuss, "Übernehmen", (s, e) => pUebernehmen());
+                dgDaten.MouseDoubleClick += (s, e) => pUebernehmen();
+            }
             Fill();
         }
 

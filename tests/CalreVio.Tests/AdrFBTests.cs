@@ -43,6 +43,15 @@ namespace CalreVio.Tests
         }
 
         [Fact]
+        public void qryAdrFB_nimmt_nur_den_eigenen_Favoriten_der_Adresse()
+        {
+            // A favourite of a contact person of the address must not repeat the address.
+            Datenbank.Sql("INSERT INTO tblAdrFav (lngNrAdr, lngNrUser, lngNrAdrAP) VALUES (2101, 7, NULL), (2101, 7, 2199)");
+            using (var ef = new EvdaTroEntities())
+                Assert.Equal(2101, ef.qryAdrFB("%AdrFB%", "strMatchcode", 0, 7, 7, 1).Single(p => p.cntNr == 2101).lngNrAdr);
+        }
+
+        [Fact]
         public void Kurse_und_Auswahllisten_der_Adresse()
         {
             Datenbank.Sql("INSERT INTO tblStammFBBer1 (cntNr, strKuerzel) VALUES (2201, 'PT')");

@@ -127,6 +127,16 @@ namespace CalreVio.Tests
         }
 
         [Fact]
+        public void qryCBOGruppe_listet_Alle_vor_Gruppen_die_davor_sortieren()
+        {
+            // frmAdrFB selects index 0 as its start filter, which must be "Alle".
+            Datenbank.Sql("INSERT INTO tblStammGruppe (cntNr, strTitel) VALUES (3964, 'Abteilung 39')");
+            Datenbank.Sql("INSERT INTO tblStammPersGruppe (lngUser, lngNrGrp) VALUES (3964, 3964)");
+            using (var ef = new EvdaTroEntities())
+                Assert.Equal(new[] { "Alle", "Abteilung 39", "Privat" }, ef.qryCBOGruppe(3964, false, "Alle").Select(p => p.strTitel).ToArray());
+        }
+
+        [Fact]
         public void Kontaktarten_und_Ordner_fuer_den_Serienbrief()
         {
             Datenbank.Sql("INSERT INTO tblStammOrdner (cntNr, strOrdner) VALUES (3971, 'Ordner 39')");
