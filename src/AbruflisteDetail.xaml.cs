@@ -15,9 +15,9 @@ namespace CalreVio
         /// form (controls ending in 2). An empty txtNr means the record is new and gets inserted; a
         /// filled txtNr means it is updated. The four branches cover every combination, so exactly
         /// one of them runs on each call. Any exception from parsing or saving is caught below, and
-        /// nothing is written.
+        /// nothing is written. Returns whether the order was saved.
         /// </summary>
-        private void pSpeichern()
+        private bool pSpeichern()
         {
             try
             {
@@ -465,6 +465,7 @@ namespace CalreVio
                         EntitiesString.SaveChanges();
                     }
                 }
+                return true;
             }
             catch (Exception)
             {
@@ -473,6 +474,7 @@ namespace CalreVio
                 // notice, and the window keeps its input so the user can correct it and save
                 // again.
                 MessageBox.Show("Der Datensatz kann nicht gespeichert werden, entweder ist ein Pflichtfeld bereits vergeben oder ein / mehrere Felder haben einen zu langen Inhalt!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
+                return false;
             }
         }
     }

@@ -518,20 +518,22 @@ namespace CalreVio
 
         public static string gWocheDatum(int Jahr,int Woche)
         {
-                //1. Januar des Jahres ermitteln
-                DateTime dt = new DateTime(Jahr, 1, 1, new GregorianCalendar());
+                //4. Januar des Jahres ermitteln, er liegt immer in KW 1
+                DateTime dt = new DateTime(Jahr, 1, 4, new GregorianCalendar());
 
                 // Der Montag ist der erste Tag der KW
                 System.Globalization.Calendar calendar = CultureInfo.InvariantCulture.Calendar;
-                // Moves to the first Monday on or after 1 January. Example: 2021 starts on a
-                // Friday, so the search starts at 4 January, which is week 1.
+                // Moves back to the Monday of the week that holds 4 January. Example: 2026 starts
+                // on a Thursday, so week 1 starts on 29 December 2025; 2021 starts on a Friday, so
+                // on 4 January.
                 while (dt.DayOfWeek != DayOfWeek.Monday)
                 {
-                    dt = calendar.AddDays(dt, 1);
+                    dt = calendar.AddDays(dt, -1);
                 }
 
                 //so oft eine Woche addieren bis die gesuchte Kw erreicht ist.
-                while (calendar.GetWeekOfYear(dt,CalendarWeekRule.FirstFourDayWeek,DayOfWeek.Monday) != Woche)
+                // ISOWeek, as Calendar.GetWeekOfYear counts a Monday late in December as week 53.
+                while (ISOWeek.GetWeekOfYear(dt) != Woche)
                 {
                     // Steps a week at a time. A Woche outside 1 to 53 is never matched and the
                     // loop does not end.
@@ -540,6 +542,15 @@ namespace CalreVio
 
             // Formatted with the current culture's short date pattern.
             return dt.ToShortDateString();
+        }
+
+        /// <summary>Monday of the week "KW/Jahr" (e.g. "12/2024"); empty if it is no such week.</summary>
+        public static string gKWDatum(string KW)
+        {
+            string[] Teile = KW.Split('/');
+            if (Teile.Length == 2 && int.TryParse(Teile[0], out int Woche) && int.TryParse(Teile[1], out int Jahr) && Jahr >= 1 && Jahr <= 9998 && Woche >= 1 && Woche <= ISOWeek.GetWeeksInYear(Jahr))
+                return gWocheDatum(Jahr, Woche);
+            return "";
         }
         #endregion
 

@@ -1,17 +1,25 @@
 using System.Collections;
 using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
 
 namespace CalreVio
 {
     /// <summary>
-    /// Freight-brokerage orders (tblVerm, not archived), newest first; a double click opens one in
-    /// frmVermDetail, "Neu" a new one.
+    /// Freight-brokerage orders (tblVerm, not archived), newest first, read-only: frmVermDetail
+    /// changes them under its rights and locks. A double click opens one there, "Neu" a new one.
     /// </summary>
     public class frmVerm : frmBasis
     {
-        public frmVerm() : base("Vermittlung - Aufträge", true)
+        public frmVerm() : base("Vermittlung - Aufträge", false)
         {
-            pButton(pnlKopf, "Neu", (s, e) => new frmVermDetail("0", "Übersicht", "").Show());
+            pButton(pnlKopf, "Neu", (s, e) =>
+            {
+                // Ready for a new order, as frmVermDetail's own Neu makes it.
+                var Detail = new frmVermDetail("0", "Übersicht", "");
+                Detail.Show();
+                if (Detail.cmdDSNeu.IsEnabled) Detail.cmdDSNeu.RaiseEvent(new RoutedEventArgs(Button.ClickEvent));
+            });
             dgDaten.MouseDoubleClick += (s, e) =>
             {
                 if (dgDaten.SelectedItem is tblVerm Verm) new frmVermDetail(Verm.cntNr.ToString(), "Übersicht", "").Show();
@@ -21,7 +29,10 @@ namespace CalreVio
 
         protected override IEnumerable LoadRows()
         {
-            return Track(Db.tblVerm.Where(p => p.boolArchiv != true).OrderByDescending(p => p.cntNr));
+            using (var db = new EvdaTroEntities())
+            {
+                return db.tblVerm.Where(p => p.boolArchiv != true).OrderByDescending(p => p.cntNr).ToList();
+            }
         }
     }
 }

@@ -57,7 +57,9 @@ namespace CalreVio
                 }
                 using (var db = new EvdaTroEntities())
                 {
-                    decimal? Neu = db.qryVermCopy(Auftrag == 0 ? (int?)null : Auftrag, txtKWVon.Text, txtKWNach.Text, Bereich, DateTime.Today).FirstOrDefault();
+                    // The copies' week date is the Monday of "KW nach", as frmVermDetail derives it.
+                    string Montag = basAbfragen.gKWDatum(txtKWNach.Text);
+                    decimal? Neu = db.qryVermCopy(Auftrag == 0 ? (int?)null : Auftrag, txtKWVon.Text, txtKWNach.Text, Bereich, Montag == "" ? (DateTime?)null : Convert.ToDateTime(Montag)).FirstOrDefault();
                     MessageBox.Show("Kopiert, neue Auftragsnummer: " + Neu, "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
             }

@@ -18,6 +18,8 @@ namespace CalreVio
         public frmVermDetail(string strAuftrag, string Ansicht, string strInfo)
         {
             InitializeComponent();
+            // Shown in the culture the code parses with.
+            Language = System.Windows.Markup.XmlLanguage.GetLanguage(System.Globalization.CultureInfo.CurrentCulture.IetfLanguageTag);
             User = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["User"]);
             lblPfadAuftrag.Content = basAbfragen.gPersInfo1(User, "Pfad zur Ablage Auftrag");
             lblPfadAdr.Content = basAbfragen.gPersInfo1(User, "Pfad zur Ablage Adresse");
@@ -150,7 +152,9 @@ namespace CalreVio
             {
                 pSetKWDate();
             }
-            pSpeichern();
+            // A failed save keeps edit mode and the input; a saved order is shown as stored.
+            if (!pSpeichern()) return;
+            ViewFill();
             pFelderDisabled();
             BtnArt.IsEnabled = true;
         }
@@ -444,6 +448,12 @@ namespace CalreVio
 
         private void cmdDSNeuArt_Click(object sender, RoutedEventArgs e)
         {
+            // The item panels sit on the party tabs, and an item needs the saved order's number.
+            if (Tabs.SelectedIndex == 0 || string.IsNullOrEmpty(txtNr.Text))
+            {
+                System.Windows.MessageBox.Show("Positionen können nur auf der Seite Auftraggeber, Spedition oder Abnehmer eines gespeicherten Auftrags angelegt werden!", "HINWEIS!", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);
+                return;
+            }
             if (chkDetailGoBD.IsChecked == true)
             {
                 System.Windows.MessageBox.Show("Der Datensatz ist nach GoDB nicht mehr änderbar!", "HINWEIS!", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);

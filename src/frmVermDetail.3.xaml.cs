@@ -641,8 +641,8 @@ namespace CalreVio
             // Berechne Betrag
             txtAGSumme1.Text = Convert.ToString(pSumme(txtAGPreis1.Text, cboAGPreis1.Text, txtAGGew1.Text, cboAGGew1.Text));
 
-            // VAT uses the rate of the client's VAT row as a percentage. Example: 200 × 19 / 100 = 38.
-            decimal MwSt = Convert.ToDecimal(txtAGSumme1.Text) * Convert.ToDecimal(cboAGMwSt2.Text) / 100;
+            // VAT uses the rate of the client's VAT row as a percentage. Example: 200 × 19 / 100 = 38. No VAT row gives 0.
+            decimal MwSt = Convert.ToDecimal(txtAGSumme1.Text) * (string.IsNullOrEmpty(cboAGMwSt2.Text) ? 0 : Convert.ToDecimal(cboAGMwSt2.Text)) / 100;
             txtAGMwStBetrag1.Text = MwSt.ToString();
         }
 

@@ -167,11 +167,7 @@ namespace CalreVio
         /// <summary>txtKWDate1 = Monday of the week in txtDetailKW ("KW/Jahr", e.g. "12/2024"); empty if it is no such week.</summary>
         private void pSetKWDate()
         {
-            string[] KW = txtDetailKW.Text.Split('/');
-            if (KW.Length == 2 && int.TryParse(KW[0], out int Woche) && int.TryParse(KW[1], out int Jahr) && Woche >= 1 && Woche <= 53 && Jahr >= 1 && Jahr <= 9998)
-                txtKWDate1.Text = basAbfragen.gWocheDatum(Jahr, Woche);
-            else
-                txtKWDate1.Text = "";
+            txtKWDate1.Text = basAbfragen.gKWDatum(txtDetailKW.Text);
         }
 
         /// <summary>The view chosen in cboAnsicht (the tabs follow it by binding); reloads the item grids.</summary>

@@ -96,8 +96,8 @@ namespace CalreVio
 
             txtSpedSumme1.Text = Convert.ToString(pSumme(txtSpedPreis1.Text, cboSpedPreis1.Text, txtSpedGew1.Text, cboSpedGew1.Text));
             // VAT amount = sum × rate / 100, e.g. sum 250 at a rate of 19 gives 250 × 19 / 100 =
-            // 47.5. The rate is that of the carrier's VAT row.
-            decimal kalkuliereBetrag = (Convert.ToDecimal(txtSpedSumme1.Text) * Convert.ToDecimal(cboSpedMwSt2.Text)) / 100;
+            // 47.5. The rate is that of the carrier's VAT row; no VAT row gives 0.
+            decimal kalkuliereBetrag = (Convert.ToDecimal(txtSpedSumme1.Text) * (string.IsNullOrEmpty(cboSpedMwSt2.Text) ? 0 : Convert.ToDecimal(cboSpedMwSt2.Text))) / 100;
             txtSpedMwStBetrag1.Text = Convert.ToString(kalkuliereBetrag);
         }
 
@@ -353,7 +353,7 @@ namespace CalreVio
 
             txtANSumme1.Text = Convert.ToString(pSumme(txtANPreis1.Text, cboANPreis1.Text, txtANGew1.Text, cboANGew1.Text));
             // Same rule as the forwarder: sum × rate / 100, e.g. 80 × 19 / 100 = 15.2.
-            decimal kalkuliereBetrag = (Convert.ToDecimal(txtANSumme1.Text) * Convert.ToDecimal(cboANMwSt2.Text)) / 100;
+            decimal kalkuliereBetrag = (Convert.ToDecimal(txtANSumme1.Text) * (string.IsNullOrEmpty(cboANMwSt2.Text) ? 0 : Convert.ToDecimal(cboANMwSt2.Text))) / 100;
             txtANMwStBetrag1.Text = Convert.ToString(kalkuliereBetrag);
         }
 

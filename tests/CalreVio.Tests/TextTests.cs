@@ -104,5 +104,14 @@ namespace CalreVio.Tests
             Assert.Equal(dt, basPruefen.gErinnerung(dt, -1));
             Assert.Equal(dt, basPruefen.gErinnerung(dt, 26));
         }
+
+        [Fact]
+        public void gWocheDatum_KW1_beginnt_am_Montag_der_Woche_mit_dem_4_Januar()
+        {
+            // 1 January 2026 is a Thursday, so week 1 starts in December; 1 January 2021 is a Friday.
+            Assert.Equal(new DateTime(2025, 12, 29).ToShortDateString(), basAbfragen.gWocheDatum(2026, 1));
+            Assert.Equal(new DateTime(2021, 1, 4).ToShortDateString(), basAbfragen.gWocheDatum(2021, 1));
+            Assert.Equal(new DateTime(2026, 3, 16).ToShortDateString(), basAbfragen.gWocheDatum(2026, 12));
+        }
     }
 }
