@@ -93,6 +93,33 @@ namespace CalreVio
             this.Close();
         }
 
+        // The record buttons move through the borrowers' list, as in frmLeihverkehrListe.
+        private void cmdDSF_Click(object sender, RoutedEventArgs e)
+        {
+            this.dgBenutzer.SelectedIndex = 0;
+        }
+
+        private void cmdDS1_Click(object sender, RoutedEventArgs e)
+        {
+            if (this.dgBenutzer.SelectedIndex > 0)
+            {
+                this.dgBenutzer.SelectedIndex--;
+            }
+        }
+
+        private void cmdDS1V_Click(object sender, RoutedEventArgs e)
+        {
+            if (this.dgBenutzer.Items.Count - 1 > this.dgBenutzer.SelectedIndex)
+            {
+                this.dgBenutzer.SelectedIndex++;
+            }
+        }
+
+        private void cmdDSL_Click(object sender, RoutedEventArgs e)
+        {
+            this.dgBenutzer.SelectedIndex = this.dgBenutzer.Items.Count - 1;
+        }
+
         /// <summary>
         /// Raises the reminder level by one for all due loans of the selected borrower and moves
         /// their next reminder date forward by the loan period.

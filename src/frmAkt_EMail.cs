@@ -46,7 +46,8 @@ namespace CalreVio
         {
             using (var db = new EvdaTroEntities())
             {
-                return db.tblAdrAkt.Where(p => p.lngNrAdr == NrAdr && p.strEMail1 != null).OrderByDescending(p => p.dateADatum).ToList();
+                // Without an address (Nr 0) the mails are saved with lngNrAdr NULL, so those are listed.
+                return db.tblAdrAkt.Where(p => ((NrAdr == 0 && p.lngNrAdr == null) || p.lngNrAdr == NrAdr) && p.strEMail1 != null).OrderByDescending(p => p.dateADatum).ToList();
             }
         }
 

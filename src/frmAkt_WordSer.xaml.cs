@@ -152,7 +152,9 @@ namespace CalreVio
           if (this.Speichern == "1")
           {
             // The save path is built from the group and the document number. The same document
-            // number is stored with the activity below, which links the record to the file.
+            // number is stored with the activity below, which links the record to the file. Each
+            // saved letter gets its own number.
+            this.txtDokNr.Text = DateTime.Now.ToString("yyyyMMddHHmmssfff");
             this.SaveDoc = basAbfragen.gPfadWord(this.cboGrp.Text, this.txtDokNr.Text);
             this.doc.MailMerge.Destination = WdMailMergeDestination.wdSendToNewDocument;
             MailMerge mailMerge1 = this.doc.MailMerge;
@@ -524,8 +526,8 @@ namespace CalreVio
     private void Window_Loaded(object sender, RoutedEventArgs e)
     {
       this.cboGrp.Text = basAbfragen.gPersInfo1(this.User, "Standard Gruppe");
-      // The document number is the current time to the millisecond, 17 digits. It is set once per
-      // window, so repeated letters from the same window share it.
+      // The document number is the current time to the millisecond, 17 digits. It is set again for
+      // each saved letter.
       this.txtDokNr.Text = DateTime.Now.ToString("yyyyMMddHHmmssfff");
       // The document list stays hidden until a valid folder has been opened in pOrdnerOpen.
       this.lblDokument.Visibility = System.Windows.Visibility.Hidden;

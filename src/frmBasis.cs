@@ -86,7 +86,10 @@ namespace CalreVio
             return null;
         }
 
-        /// <summary>Adds dgDetail below dgDaten; it is reloaded when the selection changes.</summary>
+        /// <summary>
+        /// Adds dgDetail below dgDaten; it is reloaded when the selection changes. A detail row takes
+        /// its parent's key, so rows are shown and added only under a saved parent.
+        /// </summary>
         protected void DetailAnlegen()
         {
             dgDetail = pGrid();
@@ -97,8 +100,11 @@ namespace CalreVio
             {
                 try
                 {
-                    dgDetail.ItemsSource = dgDaten.SelectedItem == null || dgDaten.SelectedItem == CollectionView.NewItemPlaceholder
-                        ? null : LoadDetail(dgDaten.SelectedItem);
+                    object Auswahl = dgDaten.SelectedItem;
+                    bool ElternGespeichert = Auswahl != null && Auswahl != CollectionView.NewItemPlaceholder
+                        && (Db == null || Db.Entry(Auswahl).State != System.Data.Entity.EntityState.Added);
+                    dgDetail.ItemsSource = ElternGespeichert ? LoadDetail(Auswahl) : null;
+                    dgDetail.CanUserAddRows = Editierbar && ElternGespeichert;
                 }
                 catch (Exception ex)
                 {

@@ -78,10 +78,11 @@ namespace CalreVio.Tests
         }
 
         [Fact]
-        public void qryAdrLeih_liefert_die_Ausleihen_der_Adresse()
+        public void qryAdrLeih_liefert_die_Ausleihen_an_die_Adresse()
         {
+            // The borrower is lngBenutzer, as the lending windows and reminders write it.
             Datenbank.Sql("INSERT INTO tblStammLeihartikel (cntNr, strTitel) VALUES (4601, 'Leihbuch 46')");
-            Datenbank.Sql("INSERT INTO tblLeihverkehr (lngNrAdr, lngNrLeihArt, dateBeginn) VALUES (4601, 4601, @p0), (4602, 4601, @p0)", DateTime.Today);
+            Datenbank.Sql("INSERT INTO tblLeihverkehr (lngBenutzer, lngNrLeihArt, dateBeginn) VALUES (4601, 4601, @p0), (4602, 4601, @p0)", DateTime.Today);
             using (var ef = new EvdaTroEntities())
                 Assert.Equal("Leihbuch 46", Assert.Single(ef.qryAdrLeih(4601).ToList()).strTitel);
         }
