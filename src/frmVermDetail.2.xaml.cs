@@ -17,9 +17,9 @@ namespace CalreVio
 
         public frmVermDetail(string strAuftrag, string Ansicht, string strInfo)
         {
-            InitializeComponent();
             // Shown in the culture the code parses with.
             Language = System.Windows.Markup.XmlLanguage.GetLanguage(System.Globalization.CultureInfo.CurrentCulture.IetfLanguageTag);
+            InitializeComponent();
             User = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["User"]);
             lblPfadAuftrag.Content = basAbfragen.gPersInfo1(User, "Pfad zur Ablage Auftrag");
             lblPfadAdr.Content = basAbfragen.gPersInfo1(User, "Pfad zur Ablage Adresse");
