@@ -15,10 +15,18 @@ namespace CalreVio
         {
             pButton(pnlKopf, "Neu", (s, e) =>
             {
-                // Ready for a new order, as frmVermDetail's own Neu makes it.
+                // Ready for a new order, as frmVermDetail's own Neu makes it, under the same right.
                 var Detail = new frmVermDetail("0", "Übersicht", "");
-                Detail.Show();
-                if (Detail.cmdDSNeu.IsEnabled) Detail.cmdDSNeu.RaiseEvent(new RoutedEventArgs(Button.ClickEvent));
+                if (Detail.cmdDSNeu.IsEnabled)
+                {
+                    Detail.Show();
+                    Detail.cmdDSNeu.RaiseEvent(new RoutedEventArgs(Button.ClickEvent));
+                }
+                else
+                {
+                    Detail.Close();
+                    MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
+                }
             });
             dgDaten.MouseDoubleClick += (s, e) =>
             {
