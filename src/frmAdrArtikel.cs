@@ -36,8 +36,8 @@ namespace CalreVio
                 // frmVermDetail takes only a pick with an article number.
                 if (string.IsNullOrEmpty(Artikel?.strArtNr)) return;
                 Pick(("gFeld", Modus == "UeberAG" ? "ArtikelAdrAG" : "ArtikelAdrAN"),
-                     ("gUeber1", Artikel?.strArtNr),
-                     ("gUeber2", Artikel?.strTitel1),
+                     ("gUeber1", Artikel.strArtNr),
+                     ("gUeber2", Artikel.strTitel1),
                      ("gUeber3", Zeile.strTitel1),
                      ("gUeber4", Zeile.decPreis?.ToString()),
                      ("gUeber5", ""));
