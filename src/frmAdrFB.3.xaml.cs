@@ -171,7 +171,23 @@ namespace CalreVio
 
                         {
 
-                            Directory.Move(Pfad + OrdnerAlt, Pfad + txtMatchcode.Text);
+                            try
+
+                            {
+
+                                Directory.Move(Pfad + OrdnerAlt, Pfad + txtMatchcode.Text);
+
+                            }
+
+                            catch (IOException ex)
+
+                            {
+
+                                MessageBox.Show("Der Ordner konnte nicht umbenannt werden: " + ex.Message, "HINWEIS!"
+
+                                    , MessageBoxButton.OK, MessageBoxImage.Warning);
+
+                            }
 
                         }
 
