@@ -475,8 +475,8 @@ namespace CalreVio
       // An empty folder text leaves the document list as it is.
       if (!(text != ""))
         return;
-      string path = this.lblPfadVorl.Content + text + "\\";
-      if (Directory.Exists(this.lblPfadVorl.Content + text))
+      string path = this.lblPfadVorl.Content + "\\" + text + "\\";
+      if (Directory.Exists(this.lblPfadVorl.Content + "\\" + text))
       {
         this.lblDokument.Visibility = System.Windows.Visibility.Visible;
         this.cboDokument.Visibility = System.Windows.Visibility.Visible;
