@@ -493,9 +493,14 @@ namespace CalreVio
             // nothing.
             if (basAbfragen.gPersInfo1(User, "WV - Erinnerungsfenster") == "Ja")
             {
-                // WVZeit must be in TimeSpan format, for example "00:15:00" for fifteen minutes. A
-                // plain minute count such as "15" parses as fifteen days.
+                // WVZeit is either in TimeSpan format, for example "00:15:00" for fifteen minutes,
+                // or a plain minute count such as "15", which is converted to TimeSpan format here.
                 WVZeit = basAbfragen.gPersInfo1(User, "WV - Erinnerung alle (x) Minuten");
+                int intMinuten;
+                if (int.TryParse(WVZeit, out intMinuten))
+                {
+                    WVZeit = TimeSpan.FromMinutes(intMinuten).ToString();
+                }
 
                 dt.Tick += Dt_tick;
                 // One-second ticks let Dt_tick count elapsed time in whole seconds up to WVZeit.
