@@ -445,11 +445,17 @@ namespace CalreVio
                                 DatenTankEdit = p.boolLeihStammEdit,
                             };
                 var TabelleQuery = Query.FirstOrDefault();
-                // Convert.ToBoolean turns a null value into false, so a missing right counts as
-                // not granted.
-                DSAdd = Convert.ToBoolean(TabelleQuery.DatenTankAdd);
-                DSDel = Convert.ToBoolean(TabelleQuery.DatenTankDel);
-                DSEdit = Convert.ToBoolean(TabelleQuery.DatenTankEdit);
+                DSAdd = false;
+                DSDel = false;
+                DSEdit = false;
+                if (TabelleQuery != null)
+                {
+                    // Convert.ToBoolean turns a null value into false, so a missing right counts as
+                    // not granted.
+                    DSAdd = Convert.ToBoolean(TabelleQuery.DatenTankAdd);
+                    DSDel = Convert.ToBoolean(TabelleQuery.DatenTankDel);
+                    DSEdit = Convert.ToBoolean(TabelleQuery.DatenTankEdit);
+                }
             }
         }
         #endregion
