@@ -619,8 +619,6 @@ namespace CalreVio
                 }
             }
             pArtFelderDisabled();
-            tabSped.IsEnabled = false;
-            tabAN.IsEnabled = false;
             cmdDSNeu.IsEnabled = false;
             cmdDSEdit.IsEnabled = false;
             cmdDSDel.IsEnabled = false;
