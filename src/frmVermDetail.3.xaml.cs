@@ -253,7 +253,11 @@ namespace CalreVio
             {
                 try
                 {
-                    // This handler opens the phone dialog without checking the phone right.
+                    if (!AktTel)
+                    {
+                        MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information); // Hinweis ausgeben
+                        return;
+                    }
                     frmAkt_Tel frmAkt_TelSubMenu = new frmAkt_Tel(txtNrAG.Text, txtNrAGBel.Text, name, 0, "");
                     frmAkt_TelSubMenu.Show(); // Formular anzeigen
                 }
@@ -810,8 +814,12 @@ namespace CalreVio
         /// </summary>
         private void txtAGArtBerechnen2_LostFocus(object sender, RoutedEventArgs e)
         {
-            // Empty price and quantity are set to "0" so the conversions do not throw. The article
-            // VAT rate gets no default here.
+            // Empty price and quantity are set to "0" and an empty VAT rate to "19,00", as in the
+            // order's calculation above, so the conversions do not throw.
+            if (string.IsNullOrEmpty(cboAGArtMwSt2.Text))
+            {
+                cboAGArtMwSt2.Text = "19,00";
+            }
             if (string.IsNullOrEmpty(txtAGArtPreisE2.Text))
             {
                 txtAGArtPreisE2.Text = "0";
