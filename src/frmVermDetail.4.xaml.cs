@@ -30,6 +30,12 @@ namespace CalreVio
                 var Adr = EntitiesString.tblAdr.Where(p => p.cntNr == ID).Select(p => new
                 {
  p.strMatchcode,p.strNameA,p.strNameB,p.strNameC,p.strNachname,p.strVorname,p.strStrasse,p.strStrasseLand,p.strStrassePLZ,p.strStrasseOrt,p.strTel1Besch,p.strTel1,p.strTel2Besch,p.strTel2,p.strTel3Besch,p.strTel3,p.strEmail1,p.memoBemerkung2}).FirstOrDefault();
+                if (Adr == null)
+                {
+                    cboAGBelMatchcode1.ItemsSource = "";
+                    cboAGBelMatchcode2.ItemsSource = "";
+                    return;
+                }
 
         // The view decides which of the two field sets is filled. The "Übersicht" set has no
         // surname, first name or remarks, so those columns are used only in the other view.
@@ -130,6 +136,10 @@ namespace CalreVio
                 var Adr = EntitiesString.tblAdrAP.Where(p => p.cntNr== ID).Select(p => new
                 {
  p.strMatchcode,p.strNameA,p.strNameB,p.strNameC,p.strNachname,p.strVorname,p.strStrasse,p.strStrasseLand,p.strStrassePLZ,p.strStrasseOrt,p.strTel1Besch,p.strTel1,p.strTel2Besch,p.strTel2,p.strTel3Besch,p.strTel3,p.strEmail1,p.memoBemerkung1}).FirstOrDefault();
+                if (Adr == null)
+                {
+                    return;
+                }
 
                 if (cboAnsicht.Text == "Übersicht")
                 {
