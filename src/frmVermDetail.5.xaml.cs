@@ -48,13 +48,12 @@ namespace CalreVio
                            }
                     ).FirstOrDefault();
 
+                if (res == null) { this.pCBOFillANAbl(); return; }
                 // The view picker decides which set of fields is filled: "Übersicht" fills the set
                 // ending in 1, any other text fills the set ending in 2, which also holds last
                 // name, first name and the remark.
                 if (this.cboAnsicht.Text == "Übersicht")
                 {
-                    // FirstOrDefault gives null when no address has this number, so this line then
-                    // throws NullReferenceException.
                     this.cboANMatchcode1.Text = res.strMatchcode;
                     this.txtANNameA1.Text = res.strNameA;
                     this.txtANNameB1.Text = res.strNameB;
@@ -178,6 +177,7 @@ namespace CalreVio
                            }
                     ).FirstOrDefault();
 
+                if (res == null) { return; }
                 if (this.cboAnsicht.Text == "Übersicht")
                 {
                     this.cboANAblMatchcode1.Text = res.strMatchcode;
