@@ -626,11 +626,21 @@ namespace CalreVio
         /// </summary>
         private void cmdGoDB_Click(object sender, RoutedEventArgs e)
         {
-            int ID = System.Convert.ToInt32(txtNr.Text);
+            int ID;
+            if (!int.TryParse(txtNr.Text, out ID))
+            {
+                MessageBox.Show("Sie haben keinen gespeicherten Datensatz ausgewählt!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
+                return;
+            }
 
             using (EntitiesString = new EvdaTroEntities())
             {
                 tblVerm Verm = EntitiesString.tblVerm.Where(p => p.cntNr == ID).FirstOrDefault();
+                if (Verm == null)
+                {
+                    MessageBox.Show("Sie haben keinen gespeicherten Datensatz ausgewählt!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
+                    return;
+                }
                 Verm.boolGoBD = false;
                 EntitiesString.SaveChanges();
             }
