@@ -65,6 +65,7 @@ namespace CalreVio
                 // The projection carries only the columns shown on screen, so the query does not
                 // load whole address rows.
                 var boo11 = søg11.FirstOrDefault();
+                if (boo11 == null) { return; }
 
                 cboSpedMatchcode1.Text = boo11.strMatchcode;
                 txtSpedNameA1.Text = boo11.strNameA;
@@ -178,6 +179,7 @@ namespace CalreVio
         {
             if (string.IsNullOrEmpty(txtSpedArtPreisE2.Text)) { txtSpedArtPreisE2.Text = "0"; }
             if (string.IsNullOrEmpty(txtSpedArtMenge2.Text)) { txtSpedArtMenge2.Text = "0"; }
+            if (string.IsNullOrEmpty(cboSpedArtMwSt2.Text)) { cboSpedArtMwSt2.Text = "19,00"; }
 
             // Items have no weight unit, so the fourth argument to pSumme is an empty string. The
             // total is computed from the unit price, the unit and the quantity.
@@ -223,6 +225,7 @@ namespace CalreVio
                 // The address number is the key, so at most one row is expected; FirstOrDefault
                 // takes the first match.
                 var boo11 = søg11.FirstOrDefault();
+                if (boo11 == null) { return; }
 
                 // The comparison uses the exact displayed text of the view combo, so renaming that
                 // entry changes which field set is filled.
@@ -495,6 +498,7 @@ namespace CalreVio
         {
             if (string.IsNullOrEmpty(txtANArtPreisE2.Text)) { txtANArtPreisE2.Text = "0"; }
             if (string.IsNullOrEmpty(txtANArtMenge2.Text)) { txtANArtMenge2.Text = "0"; }
+            if (string.IsNullOrEmpty(cboANArtMwSt2.Text)) { cboANArtMwSt2.Text = "19,00"; }
 
             // As with forwarder items, the weight unit is empty and the quantity takes the place
             // of the weight.
