@@ -68,37 +68,37 @@ namespace CalreVio
                     p.boolOrdner
                 }).FirstOrDefault();
 
-                // C is used without a null check, so a user with no row in tblStammPersZugriff
-                // makes this line throw NullReferenceException.
-                DSAdd = Convert.ToBoolean(C.boolAdrAdd);
-                DSDel = Convert.ToBoolean(C.boolAdrDel);
-                DSEdit = Convert.ToBoolean(C.boolAdrEdit);
-                AdrGebInfo = Convert.ToBoolean(C.boolAdrGebInfo);
-                AdrArchiv = Convert.ToBoolean(C.boolAdrArchiv);
-                AdrAdrArt = Convert.ToBoolean(C.boolAdrAdrArt);
-                AdrAkt = Convert.ToBoolean(C.boolAdrAkt);
-                AdrAP = Convert.ToBoolean(C.boolAdrAP);
-                AdrArch = Convert.ToBoolean(C.boolAdrArch);
-                AdrBank = Convert.ToBoolean(C.boolAdrBank);
-                AdrBem = Convert.ToBoolean(C.boolAdrBem);
-                AdrDatei = Convert.ToBoolean(C.boolAdrDatei);
-                AdrDSGVO = Convert.ToBoolean(C.boolAdrDSGVO);
-                AdrDup = Convert.ToBoolean(C.boolAdrDup);
-                AdrGespInfo = Convert.ToBoolean(C.boolAdrGespInfo);
-                AdrNetz = Convert.ToBoolean(C.boolAdrNetz);
-                AdrProj = Convert.ToBoolean(C.boolAdrProj);
-                AdrZert = Convert.ToBoolean(C.boolAdrZert);
-                AdrZugang = Convert.ToBoolean(C.boolAdrZugang);
-                AdrZuord = Convert.ToBoolean(C.boolAdrZuord);
-                AktEMail = Convert.ToBoolean(C.boolAktEMail);
-                AktMicro = Convert.ToBoolean(C.boolAktMicro);
-                AktTel = Convert.ToBoolean(C.boolAktTel);
-                AktWord = Convert.ToBoolean(C.boolAktWord);
-                GlobalArch = Convert.ToBoolean(C.boolGlobalArch);
-                GlobalMaps = Convert.ToBoolean(C.boolGlobalMaps);
-                StammLand = Convert.ToBoolean(C.boolStammLand);
-                StammZahlart = Convert.ToBoolean(C.boolStammZahlart);
-                Ordner = Convert.ToBoolean(C.boolOrdner);
+                // A user with no row in tblStammPersZugriff gets null here, and every right
+                // then counts as not granted.
+                DSAdd = Convert.ToBoolean(C?.boolAdrAdd);
+                DSDel = Convert.ToBoolean(C?.boolAdrDel);
+                DSEdit = Convert.ToBoolean(C?.boolAdrEdit);
+                AdrGebInfo = Convert.ToBoolean(C?.boolAdrGebInfo);
+                AdrArchiv = Convert.ToBoolean(C?.boolAdrArchiv);
+                AdrAdrArt = Convert.ToBoolean(C?.boolAdrAdrArt);
+                AdrAkt = Convert.ToBoolean(C?.boolAdrAkt);
+                AdrAP = Convert.ToBoolean(C?.boolAdrAP);
+                AdrArch = Convert.ToBoolean(C?.boolAdrArch);
+                AdrBank = Convert.ToBoolean(C?.boolAdrBank);
+                AdrBem = Convert.ToBoolean(C?.boolAdrBem);
+                AdrDatei = Convert.ToBoolean(C?.boolAdrDatei);
+                AdrDSGVO = Convert.ToBoolean(C?.boolAdrDSGVO);
+                AdrDup = Convert.ToBoolean(C?.boolAdrDup);
+                AdrGespInfo = Convert.ToBoolean(C?.boolAdrGespInfo);
+                AdrNetz = Convert.ToBoolean(C?.boolAdrNetz);
+                AdrProj = Convert.ToBoolean(C?.boolAdrProj);
+                AdrZert = Convert.ToBoolean(C?.boolAdrZert);
+                AdrZugang = Convert.ToBoolean(C?.boolAdrZugang);
+                AdrZuord = Convert.ToBoolean(C?.boolAdrZuord);
+                AktEMail = Convert.ToBoolean(C?.boolAktEMail);
+                AktMicro = Convert.ToBoolean(C?.boolAktMicro);
+                AktTel = Convert.ToBoolean(C?.boolAktTel);
+                AktWord = Convert.ToBoolean(C?.boolAktWord);
+                GlobalArch = Convert.ToBoolean(C?.boolGlobalArch);
+                GlobalMaps = Convert.ToBoolean(C?.boolGlobalMaps);
+                StammLand = Convert.ToBoolean(C?.boolStammLand);
+                StammZahlart = Convert.ToBoolean(C?.boolStammZahlart);
+                Ordner = Convert.ToBoolean(C?.boolOrdner);
 
                 // Hidden keeps the layout space of GebInfo, so the rest of the form does not move
                 // when the birthday info is not shown.
@@ -121,18 +121,16 @@ namespace CalreVio
                     p.boolFBAdrTerm
                 }).FirstOrDefault();
 
-                // C_Module is also used without a null check, so a user with no row in
-                // tblStammPersZugriffModule throws here. By then the general rights and the
-                // GebInfo visibility are already set.
-                LeihAdr = Convert.ToBoolean(C_Module.boolLeihAdr);
-                FBAdrFibu = Convert.ToBoolean(C_Module.boolFBAdrFibu);
-                FBAdrPPTKJP = Convert.ToBoolean(C_Module.boolFBAdrPPTKJP);
-                FBAdrPrkt = Convert.ToBoolean(C_Module.boolFBAdrPrkt);
-                FBAdrPrktTln = Convert.ToBoolean(C_Module.boolFBAdrPrktTln);
-                FBAdrSup = Convert.ToBoolean(C_Module.boolFBAdrSup);
+                // The same holds for a user with no row in tblStammPersZugriffModule.
+                LeihAdr = Convert.ToBoolean(C_Module?.boolLeihAdr);
+                FBAdrFibu = Convert.ToBoolean(C_Module?.boolFBAdrFibu);
+                FBAdrPPTKJP = Convert.ToBoolean(C_Module?.boolFBAdrPPTKJP);
+                FBAdrPrkt = Convert.ToBoolean(C_Module?.boolFBAdrPrkt);
+                FBAdrPrktTln = Convert.ToBoolean(C_Module?.boolFBAdrPrktTln);
+                FBAdrSup = Convert.ToBoolean(C_Module?.boolFBAdrSup);
                 // The column boolFBAdrTerm is stored in the field FBAdrTer.
-                FBAdrTer = Convert.ToBoolean(C_Module.boolFBAdrTerm);
-                FBAdrKursBreak = Convert.ToBoolean(C_Module.boolFBAdrKursBreak);
+                FBAdrTer = Convert.ToBoolean(C_Module?.boolFBAdrTerm);
+                FBAdrKursBreak = Convert.ToBoolean(C_Module?.boolFBAdrKursBreak);
 
             }
         }

@@ -304,8 +304,8 @@ namespace CalreVio
                                }).FirstOrDefault();
 
                 // These flags gate the address search opened by double-click.
-                DSAdd = Convert.ToBoolean(Zugriff.boolAdrUFAdd);
-                AdrUeber = Convert.ToBoolean(Zugriff.boolAdrUeber);
+                DSAdd = Convert.ToBoolean(Zugriff?.boolAdrUFAdd);
+                AdrUeber = Convert.ToBoolean(Zugriff?.boolAdrUeber);
             }
         }
 

@@ -503,8 +503,7 @@ namespace CalreVio
     {
       using (this.EntitiesString = new EvdaTroEntities())
       {
-        // Requires an access row for the configured user. If the row is missing, data is null and
-        // the assignments below throw.
+        // Without an access row for the configured user, data is null and no right is granted.
         var data = this.EntitiesString.tblStammPersZugriff.Where(p => p.lngUser == this.User).Select(p => new
         {
           boolPersUeber = p.boolPersUeber,
@@ -514,12 +513,12 @@ namespace CalreVio
           boolStammProj1 = p.boolStammProj1,
           boolGlobalArch = p.boolGlobalArch
         }).FirstOrDefault();
-        this.PersUeber = Convert.ToBoolean(data.boolPersUeber);
-        this.StammGruppe = Convert.ToBoolean(data.boolStammGruppe);
-        this.StammKontaktart = Convert.ToBoolean(data.boolStammKontaktart);
-        this.StammOrdner = Convert.ToBoolean(data.boolStammOrdner);
-        this.StammProj1 = Convert.ToBoolean(data.boolStammProj1);
-        this.GlobalArch = Convert.ToBoolean(data.boolGlobalArch);
+        this.PersUeber = Convert.ToBoolean(data?.boolPersUeber);
+        this.StammGruppe = Convert.ToBoolean(data?.boolStammGruppe);
+        this.StammKontaktart = Convert.ToBoolean(data?.boolStammKontaktart);
+        this.StammOrdner = Convert.ToBoolean(data?.boolStammOrdner);
+        this.StammProj1 = Convert.ToBoolean(data?.boolStammProj1);
+        this.GlobalArch = Convert.ToBoolean(data?.boolGlobalArch);
       }
     }
 

@@ -19,34 +19,34 @@ namespace CalreVio
         {
             using (var Entities = EntitiesString = new EvdaTroEntities())
             {
-                // FirstOrDefault returns null when the user has no row, and the property reads
-                // below then throw, so every user needs a row in both tables.
+                // FirstOrDefault returns null when the user has no row; every right then counts
+                // as not granted.
                 var ExistingModuleZugriffsrecht = Entities.tblStammPersZugriffModule.Where(p => p.lngUser == User).Select(p => new { p.boolVermAdd, p.boolVermDel, p.boolVermEdit, p.boolVermCopy }).FirstOrDefault();
 
                 // Convert.ToBoolean maps a null value to false, so an unset right counts as not
                 // granted.
-                DSAdd = Convert.ToBoolean(ExistingModuleZugriffsrecht.boolVermAdd);
-                DSDel = Convert.ToBoolean(ExistingModuleZugriffsrecht.boolVermDel);
-                DSEdit = Convert.ToBoolean(ExistingModuleZugriffsrecht.boolVermEdit);
-                VermCopy = Convert.ToBoolean(ExistingModuleZugriffsrecht.boolVermCopy);
+                DSAdd = Convert.ToBoolean(ExistingModuleZugriffsrecht?.boolVermAdd);
+                DSDel = Convert.ToBoolean(ExistingModuleZugriffsrecht?.boolVermDel);
+                DSEdit = Convert.ToBoolean(ExistingModuleZugriffsrecht?.boolVermEdit);
+                VermCopy = Convert.ToBoolean(ExistingModuleZugriffsrecht?.boolVermCopy);
 
                 var ExistingZugriffsrecht = Entities.tblStammPersZugriff.Where(p => p.lngUser == User).Select(p => new 
                         { p.boolAdr, p.boolAdrUeber, p.boolAkt, p.boolAktEMail, p.boolAktMicro, p.boolAktTel, p.boolGlobalMaps, p.boolStammArtikel, p.boolStammEinheit, p.boolStammMwSt })
                     .FirstOrDefault();
 
-                Adr = Convert.ToBoolean(ExistingZugriffsrecht.boolAdr);
-                AdrUeber = Convert.ToBoolean(ExistingZugriffsrecht.boolAdrUeber);
+                Adr = Convert.ToBoolean(ExistingZugriffsrecht?.boolAdr);
+                AdrUeber = Convert.ToBoolean(ExistingZugriffsrecht?.boolAdrUeber);
 
-                Akt = Convert.ToBoolean(ExistingZugriffsrecht.boolAkt);
-                AktEMail = Convert.ToBoolean(ExistingZugriffsrecht.boolAktEMail);
-                AktMicro = Convert.ToBoolean(ExistingZugriffsrecht.boolAktMicro);
-                AktTel = Convert.ToBoolean(ExistingZugriffsrecht.boolAktTel);
+                Akt = Convert.ToBoolean(ExistingZugriffsrecht?.boolAkt);
+                AktEMail = Convert.ToBoolean(ExistingZugriffsrecht?.boolAktEMail);
+                AktMicro = Convert.ToBoolean(ExistingZugriffsrecht?.boolAktMicro);
+                AktTel = Convert.ToBoolean(ExistingZugriffsrecht?.boolAktTel);
 
-                GlobalMaps = Convert.ToBoolean(ExistingZugriffsrecht.boolGlobalMaps);
+                GlobalMaps = Convert.ToBoolean(ExistingZugriffsrecht?.boolGlobalMaps);
 
-                StammArtikel = Convert.ToBoolean(ExistingZugriffsrecht.boolStammArtikel);
-                StammEinheit = Convert.ToBoolean(ExistingZugriffsrecht.boolStammEinheit);
-                StammMwSt = Convert.ToBoolean(ExistingZugriffsrecht.boolStammMwSt);
+                StammArtikel = Convert.ToBoolean(ExistingZugriffsrecht?.boolStammArtikel);
+                StammEinheit = Convert.ToBoolean(ExistingZugriffsrecht?.boolStammEinheit);
+                StammMwSt = Convert.ToBoolean(ExistingZugriffsrecht?.boolStammMwSt);
             }
         }
 

@@ -525,10 +525,10 @@ namespace CalreVio
                 var qry = (from p in EntitiesString.tblStammPersZugriff where p.lngUser == User
                            select new { p.boolAdrUFAdd, p.boolAdrUFDel, p.boolAdrUFEdit, p.boolAdrUeber })
                   .FirstOrDefault();
-                DSAdd = Convert.ToBoolean(qry.boolAdrUFAdd);
-                DSDel = Convert.ToBoolean(qry.boolAdrUFDel);
-                DSEdit = Convert.ToBoolean(qry.boolAdrUFEdit);
-                AdrUebr = Convert.ToBoolean(qry.boolAdrUeber);
+                DSAdd = Convert.ToBoolean(qry?.boolAdrUFAdd);
+                DSDel = Convert.ToBoolean(qry?.boolAdrUFDel);
+                DSEdit = Convert.ToBoolean(qry?.boolAdrUFEdit);
+                AdrUebr = Convert.ToBoolean(qry?.boolAdrUeber);
             }
         }
 
