@@ -32,7 +32,7 @@ namespace CalreVio
 
         protected static int Nr(string s) => int.TryParse(s, out var n) ? n : 0;
 
-        /// <summary>adr-filter (WINDOWS.md §2): Nr 0 is an unsaved address; the grid then stays empty and read-only.</summary>
+        /// <summary>Address filter: Nr 0 is an unsaved address; the grid then stays empty and read-only.</summary>
         protected int AdrFilter(string strAdrNr)
         {
             int Adr = Nr(strAdrNr);
