@@ -16,7 +16,7 @@ using System.Windows.Threading;
 namespace CalreVio
 {
     /// <summary>
-    /// Interaktionslogik für frmVermittlungDetail.xaml
+    /// Interaktionslogik für frmVermDetail.xaml
     /// </summary>
 
     public partial class frmVermDetail : Window
