@@ -42,7 +42,7 @@ namespace CalreVio
                 // The key comes from the number box, not from the combo, so the box must already
                 // hold the selected address number.
                 int ID = Convert.ToInt32(txtNrSped.Text);
-                var søg11 = from p in EntitiesString.tblAdr
+                var qryAdr = from p in EntitiesString.tblAdr
                             where p.cntNr == ID
                             select new
                             {
@@ -64,24 +64,24 @@ namespace CalreVio
                             };
                 // The projection carries only the columns shown on screen, so the query does not
                 // load whole address rows.
-                var boo11 = søg11.FirstOrDefault();
-                if (boo11 == null) { return; }
+                var Adr = qryAdr.FirstOrDefault();
+                if (Adr == null) { return; }
 
-                cboSpedMatchcode1.Text = boo11.strMatchcode;
-                txtSpedNameA1.Text = boo11.strNameA;
-                txtSpedNameB1.Text = boo11.strNameB;
-                txtSpedNameC1.Text = boo11.strNameC;
-                txtSpedStrasse1.Text = boo11.strStrasse;
-                txtSpedStrasseLand1.Text = boo11.strStrasseLand;
-                txtSpedStrassePLZ1.Text = boo11.strStrassePLZ;
-                txtSpedStrasseOrt1.Text = boo11.strStrasseOrt;
-                txtSpedTel1Besch1.Text = boo11.strTel1Besch;
-                txtSpedTel11.Text = boo11.strTel1;
-                txtSpedTel2Besch1.Text = boo11.strTel2Besch;
-                txtSpedTel21.Text = boo11.strTel2;
-                txtSpedTel3Besch1.Text = boo11.strTel3Besch;
-                txtSpedTel31.Text = boo11.strTel3;
-                txtSpedEmail11.Text = boo11.strEmail1;
+                cboSpedMatchcode1.Text = Adr.strMatchcode;
+                txtSpedNameA1.Text = Adr.strNameA;
+                txtSpedNameB1.Text = Adr.strNameB;
+                txtSpedNameC1.Text = Adr.strNameC;
+                txtSpedStrasse1.Text = Adr.strStrasse;
+                txtSpedStrasseLand1.Text = Adr.strStrasseLand;
+                txtSpedStrassePLZ1.Text = Adr.strStrassePLZ;
+                txtSpedStrasseOrt1.Text = Adr.strStrasseOrt;
+                txtSpedTel1Besch1.Text = Adr.strTel1Besch;
+                txtSpedTel11.Text = Adr.strTel1;
+                txtSpedTel2Besch1.Text = Adr.strTel2Besch;
+                txtSpedTel21.Text = Adr.strTel2;
+                txtSpedTel3Besch1.Text = Adr.strTel3Besch;
+                txtSpedTel31.Text = Adr.strTel3;
+                txtSpedEmail11.Text = Adr.strEmail1;
             }
         }
 
@@ -199,7 +199,7 @@ namespace CalreVio
             using (EntitiesString = new EvdaTroEntities())
             {
                 int ID = Convert.ToInt32(txtNrSped.Text);
-                var søg11 = from p in EntitiesString.tblAdr
+                var qryAdr = from p in EntitiesString.tblAdr
                             where p.cntNr == ID
                             select new
                             {
@@ -224,49 +224,49 @@ namespace CalreVio
                             };
                 // The address number is the key, so at most one row is expected; FirstOrDefault
                 // takes the first match.
-                var boo11 = søg11.FirstOrDefault();
-                if (boo11 == null) { return; }
+                var Adr = qryAdr.FirstOrDefault();
+                if (Adr == null) { return; }
 
                 // The comparison uses the exact displayed text of the view combo, so renaming that
                 // entry changes which field set is filled.
                 if (cboAnsicht.Text == "Übersicht")
                 {
-                    cboSpedMatchcode1.Text = boo11.strMatchcode;
-                    txtSpedNameA1.Text = boo11.strNameA;
-                    txtSpedNameB1.Text = boo11.strNameB;
-                    txtSpedNameC1.Text = boo11.strNameC;
-                    txtSpedStrasse1.Text = boo11.strStrasse;
-                    txtSpedStrasseLand1.Text = boo11.strStrasseLand;
-                    txtSpedStrassePLZ1.Text = boo11.strStrassePLZ;
-                    txtSpedStrasseOrt1.Text = boo11.strStrasseOrt;
-                    txtSpedTel1Besch1.Text = boo11.strTel1Besch;
-                    txtSpedTel11.Text = boo11.strTel1;
-                    txtSpedTel2Besch1.Text = boo11.strTel2Besch;
-                    txtSpedTel21.Text = boo11.strTel2;
-                    txtSpedTel3Besch1.Text = boo11.strTel3Besch;
-                    txtSpedTel31.Text = boo11.strTel3;
-                    txtSpedEmail11.Text = boo11.strEmail1;
+                    cboSpedMatchcode1.Text = Adr.strMatchcode;
+                    txtSpedNameA1.Text = Adr.strNameA;
+                    txtSpedNameB1.Text = Adr.strNameB;
+                    txtSpedNameC1.Text = Adr.strNameC;
+                    txtSpedStrasse1.Text = Adr.strStrasse;
+                    txtSpedStrasseLand1.Text = Adr.strStrasseLand;
+                    txtSpedStrassePLZ1.Text = Adr.strStrassePLZ;
+                    txtSpedStrasseOrt1.Text = Adr.strStrasseOrt;
+                    txtSpedTel1Besch1.Text = Adr.strTel1Besch;
+                    txtSpedTel11.Text = Adr.strTel1;
+                    txtSpedTel2Besch1.Text = Adr.strTel2Besch;
+                    txtSpedTel21.Text = Adr.strTel2;
+                    txtSpedTel3Besch1.Text = Adr.strTel3Besch;
+                    txtSpedTel31.Text = Adr.strTel3;
+                    txtSpedEmail11.Text = Adr.strEmail1;
                 }
                 else
                 {
-                    cboSpedMatchcode2.Text = boo11.strMatchcode;
-                    txtSpedNameA2.Text = boo11.strNameA;
-                    txtSpedNameB2.Text = boo11.strNameB;
-                    txtSpedNameC2.Text = boo11.strNameC;
-                    txtSpedNachname2.Text = boo11.strNachname;
-                    txtSpedVorname2.Text = boo11.strVorname;
-                    txtSpedStrasse2.Text = boo11.strStrasse;
-                    txtSpedStrasseLand2.Text = boo11.strStrasseLand;
-                    txtSpedStrassePLZ2.Text = boo11.strStrassePLZ;
-                    txtSpedStrasseOrt2.Text = boo11.strStrasseOrt;
-                    txtSpedTel1Besch2.Text = boo11.strTel1Besch;
-                    txtSpedTel12.Text = boo11.strTel1;
-                    txtSpedTel2Besch2.Text = boo11.strTel2Besch;
-                    txtSpedTel22.Text = boo11.strTel2;
-                    txtSpedTel3Besch2.Text = boo11.strTel3Besch;
-                    txtSpedTel32.Text = boo11.strTel3;
-                    txtSpedEmail12.Text = boo11.strEmail1;
-                    txtSpedBemerkung2.Text = boo11.memoBemerkung2;
+                    cboSpedMatchcode2.Text = Adr.strMatchcode;
+                    txtSpedNameA2.Text = Adr.strNameA;
+                    txtSpedNameB2.Text = Adr.strNameB;
+                    txtSpedNameC2.Text = Adr.strNameC;
+                    txtSpedNachname2.Text = Adr.strNachname;
+                    txtSpedVorname2.Text = Adr.strVorname;
+                    txtSpedStrasse2.Text = Adr.strStrasse;
+                    txtSpedStrasseLand2.Text = Adr.strStrasseLand;
+                    txtSpedStrassePLZ2.Text = Adr.strStrassePLZ;
+                    txtSpedStrasseOrt2.Text = Adr.strStrasseOrt;
+                    txtSpedTel1Besch2.Text = Adr.strTel1Besch;
+                    txtSpedTel12.Text = Adr.strTel1;
+                    txtSpedTel2Besch2.Text = Adr.strTel2Besch;
+                    txtSpedTel22.Text = Adr.strTel2;
+                    txtSpedTel3Besch2.Text = Adr.strTel3Besch;
+                    txtSpedTel32.Text = Adr.strTel3;
+                    txtSpedEmail12.Text = Adr.strEmail1;
+                    txtSpedBemerkung2.Text = Adr.memoBemerkung2;
                 }
             }
         }
