@@ -55,11 +55,11 @@ namespace CalreVio
       // The setting "Ja" means activities start out open, so "Erledigt" is left unchecked.
       if (basAbfragen.gPersInfo1(this.User, "Aktivitäten - Offen Standard") == "Ja")
       {
-        this.chkErl.IsChecked = new bool?(false);
+        this.chkErl.IsChecked = false;
       }
       else
       {
-        this.chkErl.IsChecked = new bool?(true);
+        this.chkErl.IsChecked = true;
       }
     }
 
@@ -72,12 +72,12 @@ namespace CalreVio
     {
       if (string.IsNullOrEmpty(this.cboOrdner.Text))
       {
-        int num1 = (int) System.Windows.MessageBox.Show("Sie müssen einen Ordner auswählen!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        System.Windows.MessageBox.Show("Sie müssen einen Ordner auswählen!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         this.cboOrdner.Focus();
       }
       else if (string.IsNullOrEmpty(this.cboDokument.Text))
       {
-        int num2 = (int) System.Windows.MessageBox.Show("Sie müssen ein Dokument auswählen!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        System.Windows.MessageBox.Show("Sie müssen ein Dokument auswählen!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         this.cboDokument.Focus();
       }
       else
@@ -90,7 +90,7 @@ namespace CalreVio
           // goes ahead without one.
           if (string.IsNullOrEmpty(this.txtBetreff.Text))
           {
-            int num3 = (int) System.Windows.MessageBox.Show("Sie müssen ein Betreff eingeben!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+            System.Windows.MessageBox.Show("Sie müssen ein Betreff eingeben!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
             this.txtBetreff.Focus();
             return;
           }
@@ -101,7 +101,7 @@ namespace CalreVio
         // The export data is whatever the grid currently holds, as filled by dgDatenFill when the
         // window loads. Every row in the grid becomes one merge record.
         ListLabel listLabel1 = new ListLabel() { LicensingInfo = "<LL_LICENSING_INFO>", DataSource = this.dgDaten.ItemsSource };
-        // The spreadsheet is written to a fixed path that line 185 reopens as the merge source.
+        // The spreadsheet is written to a fixed path that OpenDataSource below reopens as the merge source.
         // Both paths must stay identical, and the export must finish before Word opens the file.
         ExportConfiguration exportConfiguration = new ExportConfiguration(LlExportTarget.Xltx, "c:\\rwedv\\export.xlsx", str1 + "Export\\Export.lst");
         listLabel1.ExportOptions.Add(LlExportOption.AutoPageNumbersUpdate, "0");
@@ -111,25 +111,25 @@ namespace CalreVio
         try
         {
           Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application() { Visible = true };
-          this.doc = wordApp.Documents.Add((object) fileName1);
+          this.doc = wordApp.Documents.Add(fileName1);
           this.doc.MailMerge.MainDocumentType = WdMailMergeMainDocType.wdFormLetters;
           MailMerge mailMerge = this.doc.MailMerge;
           string filename = "c:\\rwedv\\export.xlsx";
-          object missing1 = (object) Type.Missing;
-          object obj1 = (object) false;
-          object obj2 = (object) true;
-          object obj3 = (object) true;
-          object missing2 = (object) Type.Missing;
-          object missing3 = (object) Type.Missing;
-          object missing4 = (object) Type.Missing;
-          object missing5 = (object) Type.Missing;
-          object missing6 = (object) Type.Missing;
-          object missing7 = (object) Type.Missing;
-          object missing8 = (object) Type.Missing;
-          object missing9 = (object) Type.Missing;
-          object missing10 = (object) Type.Missing;
-          object missing11 = (object) Type.Missing;
-          object missing12 = (object) Type.Missing;
+          object missing1 = Type.Missing;
+          object obj1 = false;
+          object obj2 = true;
+          object obj3 = true;
+          object missing2 = Type.Missing;
+          object missing3 = Type.Missing;
+          object missing4 = Type.Missing;
+          object missing5 = Type.Missing;
+          object missing6 = Type.Missing;
+          object missing7 = Type.Missing;
+          object missing8 = Type.Missing;
+          object missing9 = Type.Missing;
+          object missing10 = Type.Missing;
+          object missing11 = Type.Missing;
+          object missing12 = Type.Missing;
           // Positional arguments after the file name are Format, ConfirmConversions = false,
           // ReadOnly = true and LinkToSource = true, so Word opens the exported sheet without a
           // conversion prompt and does not write to it.
@@ -158,27 +158,27 @@ namespace CalreVio
             this.SaveDoc = basAbfragen.gPfadWord(this.cboGrp.Text, this.txtDokNr.Text);
             this.doc.MailMerge.Destination = WdMailMergeDestination.wdSendToNewDocument;
             MailMerge mailMerge1 = this.doc.MailMerge;
-            object flag1 = (object) true;
+            object flag1 = true;
             // The merge goes to a new document. That new document becomes Word's active document,
             // which the next line picks up for saving.
             mailMerge1.Execute(ref flag1);
             Document activeDocument = wordApp.ActiveDocument;
-            object fileName2 = (object) this.SaveDoc;
-            object missing13 = (object) Type.Missing;
-            object missing14 = (object) Type.Missing;
-            object missing15 = (object) Type.Missing;
-            object missing16 = (object) Type.Missing;
-            object missing17 = (object) Type.Missing;
-            object missing18 = (object) Type.Missing;
-            object missing19 = (object) Type.Missing;
-            object missing20 = (object) Type.Missing;
-            object missing21 = (object) Type.Missing;
-            object missing22 = (object) Type.Missing;
-            object missing23 = (object) Type.Missing;
-            object missing24 = (object) Type.Missing;
-            object missing25 = (object) Type.Missing;
-            object missing26 = (object) Type.Missing;
-            object missing27 = (object) Type.Missing;
+            object fileName2 = this.SaveDoc;
+            object missing13 = Type.Missing;
+            object missing14 = Type.Missing;
+            object missing15 = Type.Missing;
+            object missing16 = Type.Missing;
+            object missing17 = Type.Missing;
+            object missing18 = Type.Missing;
+            object missing19 = Type.Missing;
+            object missing20 = Type.Missing;
+            object missing21 = Type.Missing;
+            object missing22 = Type.Missing;
+            object missing23 = Type.Missing;
+            object missing24 = Type.Missing;
+            object missing25 = Type.Missing;
+            object missing26 = Type.Missing;
+            object missing27 = Type.Missing;
             activeDocument.SaveAs(ref fileName2, ref missing13, ref missing14, ref missing15, ref missing16, ref missing17, ref missing18, ref missing19, ref missing20, ref missing21, ref missing22, ref missing23, ref missing24, ref missing25, ref missing26, ref missing27);
             wordApp.Activate();
             DateTime minValue;
@@ -199,26 +199,26 @@ namespace CalreVio
                 // Each date, time and combo value is converted here, so an unparsable date or time
                 // text throws. The inner catch only shows the message; the letter has already been
                 // saved at this point.
-                this.EntitiesString.qryAkt_WordSer(new int?(this.User), new int?(Convert.ToInt32(this.cboKontaktart.SelectedValue)), new DateTime?(Convert.ToDateTime(this.txtADatum.Text)), new DateTime?(Convert.ToDateTime(this.txtAZeit.Text)), this.chkErl.IsChecked, this.chkBer.IsChecked, new DateTime?(minValue), new int?(Convert.ToInt32(this.cboProj1.SelectedValue)), new int?(Convert.ToInt32(this.cboProj2.SelectedValue)), this.txtBetreff.Text, this.txtBemerkung1.Text, this.txtDokNr.Text, new int?(Convert.ToInt32(this.cboGrp.SelectedValue)));
+                this.EntitiesString.qryAkt_WordSer(this.User, Convert.ToInt32(this.cboKontaktart.SelectedValue), Convert.ToDateTime(this.txtADatum.Text), Convert.ToDateTime(this.txtAZeit.Text), this.chkErl.IsChecked, this.chkBer.IsChecked, minValue, Convert.ToInt32(this.cboProj1.SelectedValue), Convert.ToInt32(this.cboProj2.SelectedValue), this.txtBetreff.Text, this.txtBemerkung1.Text, this.txtDokNr.Text, Convert.ToInt32(this.cboGrp.SelectedValue));
               }
             }
             catch (Exception ex)
             {
-              int num4 = (int) System.Windows.MessageBox.Show(ex.Message);
+              System.Windows.MessageBox.Show(ex.Message);
             }
           }
           else
           {
             this.doc.MailMerge.Destination = WdMailMergeDestination.wdSendToNewDocument;
             MailMerge mailMerge2 = this.doc.MailMerge;
-            object missing = (object) true;
+            object missing = true;
             mailMerge2.Execute(ref missing);
             this.doc.Activate();
           }
         }
         catch (Exception ex)
         {
-          int num4 = (int) System.Windows.MessageBox.Show(ex.Message);
+          System.Windows.MessageBox.Show(ex.Message);
         }
       }
     }
@@ -261,14 +261,14 @@ namespace CalreVio
         // Each master-data form opens only if the matching access flag loaded in pZugriff is set.
         if (!this.StammGruppe)
         {
-          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+          System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
         else
           new frmStammGruppe().Show();
       }
       catch (Exception ex)
       {
-        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+        System.Windows.MessageBox.Show(ex.Message);
       }
     }
 
@@ -278,14 +278,14 @@ namespace CalreVio
       {
         if (!this.StammKontaktart)
         {
-          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+          System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
         else
           new frmStammKontaktart().Show();
       }
       catch (Exception ex)
       {
-        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+        System.Windows.MessageBox.Show(ex.Message);
       }
     }
 
@@ -300,14 +300,14 @@ namespace CalreVio
       {
         if (!this.StammOrdner)
         {
-          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+          System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
         else
           new frmStammOrdner().Show();
       }
       catch (Exception ex)
       {
-        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+        System.Windows.MessageBox.Show(ex.Message);
       }
     }
 
@@ -317,14 +317,14 @@ namespace CalreVio
       {
         if (!this.StammProj1)
         {
-          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+          System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
         else
           new frmStammProj1().Show();
       }
       catch (Exception ex)
       {
-        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+        System.Windows.MessageBox.Show(ex.Message);
       }
     }
 
@@ -339,14 +339,14 @@ namespace CalreVio
       {
         if (!this.PersUeber)
         {
-          int num1 = (int) System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+          System.Windows.MessageBox.Show("Sie haben keinen Zugriff!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
         else
           new frmPers_Ueber().Show();
       }
       catch (Exception ex)
       {
-        int num = (int) System.Windows.MessageBox.Show(ex.Message);
+        System.Windows.MessageBox.Show(ex.Message);
       }
     }
 
@@ -355,7 +355,7 @@ namespace CalreVio
       // The result is materialised with ToList before the context is disposed, so the grid does
       // not query a closed context.
       using (this.EntitiesString = new EvdaTroEntities())
-        this.dgDaten.ItemsSource = (IEnumerable) this.EntitiesString.qryAdr_ListeAusw("YYYYYYYYY", new int?(this.User), new int?(this.User), new int?(0)).ToList<qryAdr_ListeAusw_Result>();
+        this.dgDaten.ItemsSource = this.EntitiesString.qryAdr_ListeAusw("YYYYYYYYY", this.User, this.User, 0).ToList();
     }
 
     private void OnKeyDownHandler(object sender, KeyEventArgs e)
@@ -363,7 +363,7 @@ namespace CalreVio
       // F2 runs the same path as the Word button, and F12 closes the window.
       if (e.Key == Key.F2)
       {
-        this.cmdWord_Click((object) this.cmdWord, e);
+        this.cmdWord_Click(this.cmdWord, e);
       }
       else
       {
@@ -385,24 +385,24 @@ namespace CalreVio
     {
       using (this.EntitiesString = new EvdaTroEntities())
       {
-        this.cboKontaktart.ItemsSource = (IEnumerable) this.EntitiesString.qryCBOKontaktart().ToList<qryCBOKontaktart_Result>();
+        this.cboKontaktart.ItemsSource = this.EntitiesString.qryCBOKontaktart().ToList();
         this.cboKontaktart.DisplayMemberPath = "Kuerzel";
         this.cboKontaktart.SelectedValuePath = "cntNr";
-        this.cboGrp.ItemsSource = (IEnumerable) this.EntitiesString.qryCBOGruppe(new int?(this.User), new bool?(this.GlobalArch), "Alle").ToList<qryCBOGruppe_Result>();
+        this.cboGrp.ItemsSource = this.EntitiesString.qryCBOGruppe(this.User, this.GlobalArch, "Alle").ToList();
         this.cboGrp.DisplayMemberPath = "strTitel";
         this.cboGrp.SelectedValuePath = "cntNr";
-        this.cboUser.ItemsSource = (IEnumerable) this.EntitiesString.qryCBOUser().ToList<qryCBOUser_Result>();
+        this.cboUser.ItemsSource = this.EntitiesString.qryCBOUser().ToList();
         this.cboUser.DisplayMemberPath = "Kuerzel";
         this.cboUser.SelectedValuePath = "cntNr";
-        this.cboOrdner.ItemsSource = (IEnumerable) this.EntitiesString.qryCBOOrdner().ToList<qryCBOOrdner_Result>();
+        this.cboOrdner.ItemsSource = this.EntitiesString.qryCBOOrdner().ToList();
         this.cboOrdner.DisplayMemberPath = "Ordner";
         this.cboOrdner.SelectedValuePath = "cntNr";
         // An "Ohne" entry with cntNr 0 is put first, so the value 0 set in Window_Loaded matches
         // an item and means no project.
-        this.cboProj1.ItemsSource = (IEnumerable) ((IEnumerable<qryCBOProj1_Result>) new qryCBOProj1_Result[1]
+        this.cboProj1.ItemsSource = new qryCBOProj1_Result[1]
         {
           new qryCBOProj1_Result() { Projekt = "Ohne", cntNr = 0 }
-        }).Concat<qryCBOProj1_Result>((IEnumerable<qryCBOProj1_Result>) this.EntitiesString.qryCBOProj1(new int?(this.User)));
+        }.Concat(this.EntitiesString.qryCBOProj1(this.User));
         this.cboProj1.DisplayMemberPath = "Projekt";
         this.cboProj1.SelectedValuePath = "cntNr";
       }
@@ -412,19 +412,19 @@ namespace CalreVio
     {
       // The old list is cleared first, so a failing query leaves Proj2 empty instead of showing
       // entries from the previous Proj1.
-      this.cboProj2.ItemsSource = (IEnumerable) "";
+      this.cboProj2.ItemsSource = "";
       int num = Convert.ToInt32(this.cboProj1.SelectedValue);
       using (this.EntitiesString = new EvdaTroEntities())
       {
-        this.cboProj2.ItemsSource = (IEnumerable) ((IEnumerable<qryCBOProj2_Result>) new qryCBOProj2_Result[1]
+        this.cboProj2.ItemsSource = new qryCBOProj2_Result[1]
         {
           new qryCBOProj2_Result() { Projekt = "Ohne", cntNr = 0 }
-        }).Concat<qryCBOProj2_Result>((IEnumerable<qryCBOProj2_Result>) this.EntitiesString.qryCBOProj2(new int?(num), new int?(this.User)));
+        }.Concat(this.EntitiesString.qryCBOProj2(num, this.User));
         this.cboProj2.DisplayMemberPath = "Projekt";
         this.cboProj2.SelectedValuePath = "cntNr";
       }
       // Every change of Proj1 sets Proj2 back to "Ohne".
-      this.cboProj2.SelectedValue = (object) 0;
+      this.cboProj2.SelectedValue = 0;
     }
 
     private void pCenterWindowOnScreen()
@@ -465,7 +465,7 @@ namespace CalreVio
         // Requires at least one contact type with boolBriefEx set. If none exists, FirstOrDefault
         // yields null and reading cntNr throws.
         int num = this.EntitiesString.tblStammKontaktart.Where(p => p.boolBriefEx == true).Select(p => new { cntNr = p.cntNr }).FirstOrDefault().cntNr;
-        this.cboKontaktart.SelectedValue = (object) num;
+        this.cboKontaktart.SelectedValue = num;
       }
     }
 
@@ -473,7 +473,7 @@ namespace CalreVio
     {
       string text = this.cboOrdner.Text;
       // An empty folder text leaves the document list as it is.
-      if (!(text != ""))
+      if (text == "")
         return;
       string path = this.lblPfadVorl.Content + "\\" + text + "\\";
       if (Directory.Exists(this.lblPfadVorl.Content + "\\" + text))
@@ -484,11 +484,11 @@ namespace CalreVio
         // Every file in the folder is offered, whatever its type. Only names are listed; the full
         // path is built again when Word is started.
         foreach (FileSystemInfo file in new DirectoryInfo(path).GetFiles())
-          this.cboDokument.Items.Add((object) file.Name);
+          this.cboDokument.Items.Add(file.Name);
       }
       else
       {
-        int num = (int) System.Windows.MessageBox.Show("Der Ordner ist nicht vorhanden!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        System.Windows.MessageBox.Show("Der Ordner ist nicht vorhanden!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Asterisk);
       }
     }
 
@@ -534,8 +534,8 @@ namespace CalreVio
       this.pDatenAuslesenUser();
       this.dgDatenFill();
       // 0 selects the "Ohne" entries put in front of both project lists.
-      this.cboProj1.SelectedValue = (object) 0;
-      this.cboProj2.SelectedValue = (object) 0;
+      this.cboProj1.SelectedValue = 0;
+      this.cboProj2.SelectedValue = 0;
     }
   }
 }
