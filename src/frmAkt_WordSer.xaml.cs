@@ -96,14 +96,14 @@ namespace CalreVio
           }
           this.Speichern = "1";
         }
-        string fileName1 = this.lblPfadVorl.Content + "\\" + this.cboOrdner.Text + "\\" + this.cboDokument.Text;
-        string str1 = basAbfragen.gPersInfo1(this.User, "List & Label Pfad");
+        string Vorlage = this.lblPfadVorl.Content + "\\" + this.cboOrdner.Text + "\\" + this.cboDokument.Text;
+        string PfadLL = basAbfragen.gPersInfo1(this.User, "List & Label Pfad");
         // The export data is whatever the grid currently holds, as filled by dgDatenFill when the
         // window loads. Every row in the grid becomes one merge record.
         ListLabel listLabel1 = new ListLabel() { LicensingInfo = "<LL_LICENSING_INFO>", DataSource = this.dgDaten.ItemsSource };
         // The spreadsheet is written to a fixed path that OpenDataSource below reopens as the merge source.
         // Both paths must stay identical, and the export must finish before Word opens the file.
-        ExportConfiguration exportConfiguration = new ExportConfiguration(LlExportTarget.Xltx, "c:\\rwedv\\export.xlsx", str1 + "Export\\Export.lst");
+        ExportConfiguration exportConfiguration = new ExportConfiguration(LlExportTarget.Xltx, "c:\\rwedv\\export.xlsx", PfadLL + "Export\\Export.lst");
         listLabel1.ExportOptions.Add(LlExportOption.AutoPageNumbersUpdate, "0");
         listLabel1.ExportOptions.Add(LlExportOption.XltxLaneNames, "1");
         exportConfiguration.ShowResult = false;
@@ -111,14 +111,14 @@ namespace CalreVio
         try
         {
           Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application() { Visible = true };
-          this.doc = wordApp.Documents.Add(fileName1);
+          this.doc = wordApp.Documents.Add(Vorlage);
           this.doc.MailMerge.MainDocumentType = WdMailMergeMainDocType.wdFormLetters;
           MailMerge mailMerge = this.doc.MailMerge;
           string filename = "c:\\rwedv\\export.xlsx";
           object missing1 = Type.Missing;
-          object obj1 = false;
-          object obj2 = true;
-          object obj3 = true;
+          object ConfirmConversions = false;
+          object ReadOnly = true;
+          object LinkToSource = true;
           object missing2 = Type.Missing;
           object missing3 = Type.Missing;
           object missing4 = Type.Missing;
@@ -133,7 +133,7 @@ namespace CalreVio
           // Positional arguments after the file name are Format, ConfirmConversions = false,
           // ReadOnly = true and LinkToSource = true, so Word opens the exported sheet without a
           // conversion prompt and does not write to it.
-          mailMerge.OpenDataSource(filename, ref missing1, ref obj1, ref obj2, ref obj3, ref missing2, ref missing3, ref missing4, ref missing5, ref missing6, ref missing7, ref missing8, ref missing9, ref missing10, ref missing11, ref missing12);
+          mailMerge.OpenDataSource(filename, ref missing1, ref ConfirmConversions, ref ReadOnly, ref LinkToSource, ref missing2, ref missing3, ref missing4, ref missing5, ref missing6, ref missing7, ref missing8, ref missing9, ref missing10, ref missing11, ref missing12);
           // Bookmarks are filled in the template before the merge runs, so their text is copied
           // into every merged letter.
           this.pTextmarke("UnsereZeichen", this.txtUnsereZeichen.Text);
@@ -158,12 +158,12 @@ namespace CalreVio
             this.SaveDoc = basAbfragen.gPfadWord(this.cboGrp.Text, this.txtDokNr.Text);
             this.doc.MailMerge.Destination = WdMailMergeDestination.wdSendToNewDocument;
             MailMerge mailMerge1 = this.doc.MailMerge;
-            object flag1 = true;
+            object Pause = true;
             // The merge goes to a new document. That new document becomes Word's active document,
             // which the next line picks up for saving.
-            mailMerge1.Execute(ref flag1);
+            mailMerge1.Execute(ref Pause);
             Document activeDocument = wordApp.ActiveDocument;
-            object fileName2 = this.SaveDoc;
+            object Datei = this.SaveDoc;
             object missing13 = Type.Missing;
             object missing14 = Type.Missing;
             object missing15 = Type.Missing;
@@ -179,7 +179,7 @@ namespace CalreVio
             object missing25 = Type.Missing;
             object missing26 = Type.Missing;
             object missing27 = Type.Missing;
-            activeDocument.SaveAs(ref fileName2, ref missing13, ref missing14, ref missing15, ref missing16, ref missing17, ref missing18, ref missing19, ref missing20, ref missing21, ref missing22, ref missing23, ref missing24, ref missing25, ref missing26, ref missing27);
+            activeDocument.SaveAs(ref Datei, ref missing13, ref missing14, ref missing15, ref missing16, ref missing17, ref missing18, ref missing19, ref missing20, ref missing21, ref missing22, ref missing23, ref missing24, ref missing25, ref missing26, ref missing27);
             wordApp.Activate();
             DateTime minValue;
             // An empty picker or a 1900-01-01 value, with or without a time, all map to the same
@@ -211,8 +211,8 @@ namespace CalreVio
           {
             this.doc.MailMerge.Destination = WdMailMergeDestination.wdSendToNewDocument;
             MailMerge mailMerge2 = this.doc.MailMerge;
-            object missing = true;
-            mailMerge2.Execute(ref missing);
+            object Pause = true;
+            mailMerge2.Execute(ref Pause);
             this.doc.Activate();
           }
         }
@@ -225,22 +225,22 @@ namespace CalreVio
 
     private void cmdCBORefresh_Click(object sender, RoutedEventArgs e)
     {
-      object obj1 = this.cboKontaktart.SelectedValue;
-      object obj2 = this.cboGrp.SelectedValue;
-      object obj3 = this.cboUser.SelectedValue;
-      object obj4 = this.cboOrdner.SelectedValue;
-      object obj5 = this.cboProj1.SelectedValue;
-      object obj6 = this.cboProj2.SelectedValue;
+      object Kontaktart = this.cboKontaktart.SelectedValue;
+      object Grp = this.cboGrp.SelectedValue;
+      object Benutzer = this.cboUser.SelectedValue;
+      object Ordner = this.cboOrdner.SelectedValue;
+      object Proj1 = this.cboProj1.SelectedValue;
+      object Proj2 = this.cboProj2.SelectedValue;
       // The order matters. Proj1 must be restored before pCBOFill2, because that method loads
       // Proj2 for the selected Proj1 and resets Proj2 to 0. Proj2 is restored only after that.
       this.pCBOFill1();
-      this.cboProj1.SelectedValue = obj5;
+      this.cboProj1.SelectedValue = Proj1;
       this.pCBOFill2();
-      this.cboKontaktart.SelectedValue = obj1;
-      this.cboGrp.SelectedValue = obj2;
-      this.cboUser.SelectedValue = obj3;
-      this.cboProj2.SelectedValue = obj6;
-      this.cboOrdner.SelectedValue = obj4;
+      this.cboKontaktart.SelectedValue = Kontaktart;
+      this.cboGrp.SelectedValue = Grp;
+      this.cboUser.SelectedValue = Benutzer;
+      this.cboProj2.SelectedValue = Proj2;
+      this.cboOrdner.SelectedValue = Ordner;
       // Reloading the document list keeps cboDokument in step with the restored folder.
       this.pOrdnerOpen();
     }
@@ -413,13 +413,13 @@ namespace CalreVio
       // The old list is cleared first, so a failing query leaves Proj2 empty instead of showing
       // entries from the previous Proj1.
       this.cboProj2.ItemsSource = "";
-      int num = Convert.ToInt32(this.cboProj1.SelectedValue);
+      int Proj1 = Convert.ToInt32(this.cboProj1.SelectedValue);
       using (this.EntitiesString = new EvdaTroEntities())
       {
         this.cboProj2.ItemsSource = new qryCBOProj2_Result[1]
         {
           new qryCBOProj2_Result() { Projekt = "Ohne", cntNr = 0 }
-        }.Concat(this.EntitiesString.qryCBOProj2(num, this.User));
+        }.Concat(this.EntitiesString.qryCBOProj2(Proj1, this.User));
         this.cboProj2.DisplayMemberPath = "Projekt";
         this.cboProj2.SelectedValuePath = "cntNr";
       }
@@ -464,19 +464,19 @@ namespace CalreVio
       {
         // Requires at least one contact type with boolBriefEx set. If none exists, FirstOrDefault
         // yields null and reading cntNr throws.
-        int num = this.EntitiesString.tblStammKontaktart.Where(p => p.boolBriefEx == true).Select(p => new { cntNr = p.cntNr }).FirstOrDefault().cntNr;
-        this.cboKontaktart.SelectedValue = num;
+        int Kontaktart = this.EntitiesString.tblStammKontaktart.Where(p => p.boolBriefEx == true).Select(p => new { cntNr = p.cntNr }).FirstOrDefault().cntNr;
+        this.cboKontaktart.SelectedValue = Kontaktart;
       }
     }
 
     private void pOrdnerOpen()
     {
-      string text = this.cboOrdner.Text;
+      string Ordner = this.cboOrdner.Text;
       // An empty folder text leaves the document list as it is.
-      if (text == "")
+      if (Ordner == "")
         return;
-      string path = this.lblPfadVorl.Content + "\\" + text + "\\";
-      if (Directory.Exists(this.lblPfadVorl.Content + "\\" + text))
+      string path = this.lblPfadVorl.Content + "\\" + Ordner + "\\";
+      if (Directory.Exists(this.lblPfadVorl.Content + "\\" + Ordner))
       {
         this.lblDokument.Visibility = System.Windows.Visibility.Visible;
         this.cboDokument.Visibility = System.Windows.Visibility.Visible;
