@@ -61,7 +61,7 @@ namespace CalreVio
         {
             try
             {
-                string text = basAbfragen.gPersInfo1(this.User, "List & Label Pfad");
+                string LLPfad = basAbfragen.gPersInfo1(this.User, "List & Label Pfad");
                 // Only the exact value "Ja" opens the designer; otherwise the current grid rows
                 // are printed.
                 string a = basAbfragen.gPersInfo1(this.User, "List & Label Designer");
@@ -69,7 +69,7 @@ namespace CalreVio
                 ListLabel @object = new ListLabel
                 {
                     LicensingInfo = "<LICENSING_INFO>",
-                    AutoProjectFile = text + "Leihverkehr\\Listen\\",
+                    AutoProjectFile = LLPfad + "Leihverkehr\\Listen\\",
                     AutoShowSelectFile = true,
                     DataSource = this.dgDaten.ItemsSource,
                 };

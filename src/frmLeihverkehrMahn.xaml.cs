@@ -36,13 +36,13 @@ namespace CalreVio
             {
                 // The configured path must end with a separator, because the subfolder is appended
                 // directly.
-                string text = basAbfragen.gPersInfo1(this.User, "List & Label Pfad");
+                string LLPfad = basAbfragen.gPersInfo1(this.User, "List & Label Pfad");
                 string a = basAbfragen.gPersInfo1(this.User, "List & Label Designer");
 
                 ListLabel @object = new ListLabel
                 {
                     LicensingInfo = "<LICENSING_INFO>",
-                    AutoProjectFile = text + "Leihverkehr\\Mahnassistent\\",
+                    AutoProjectFile = LLPfad + "Leihverkehr\\Mahnassistent\\",
                     AutoShowSelectFile = true,
                     DataSource = this.dgLeihArt.ItemsSource,
                 };
