@@ -35,7 +35,7 @@ namespace CalreVio
             {
                 // Only the listed columns are projected, so only they are fetched. FirstOrDefault
                 // takes the first matching row and returns null if the user has none.
-                var C = Entities.tblStammPersZugriff.Where(p => p.lngUser == User).Select(p => new
+                var Zugriff = Entities.tblStammPersZugriff.Where(p => p.lngUser == User).Select(p => new
                 {
                     p.boolAdrAdd,
                     p.boolAdrDel,
@@ -70,35 +70,35 @@ namespace CalreVio
 
                 // A user with no row in tblStammPersZugriff gets null here, and every right
                 // then counts as not granted.
-                DSAdd = Convert.ToBoolean(C?.boolAdrAdd);
-                DSDel = Convert.ToBoolean(C?.boolAdrDel);
-                DSEdit = Convert.ToBoolean(C?.boolAdrEdit);
-                AdrGebInfo = Convert.ToBoolean(C?.boolAdrGebInfo);
-                AdrArchiv = Convert.ToBoolean(C?.boolAdrArchiv);
-                AdrAdrArt = Convert.ToBoolean(C?.boolAdrAdrArt);
-                AdrAkt = Convert.ToBoolean(C?.boolAdrAkt);
-                AdrAP = Convert.ToBoolean(C?.boolAdrAP);
-                AdrArch = Convert.ToBoolean(C?.boolAdrArch);
-                AdrBank = Convert.ToBoolean(C?.boolAdrBank);
-                AdrBem = Convert.ToBoolean(C?.boolAdrBem);
-                AdrDatei = Convert.ToBoolean(C?.boolAdrDatei);
-                AdrDSGVO = Convert.ToBoolean(C?.boolAdrDSGVO);
-                AdrDup = Convert.ToBoolean(C?.boolAdrDup);
-                AdrGespInfo = Convert.ToBoolean(C?.boolAdrGespInfo);
-                AdrNetz = Convert.ToBoolean(C?.boolAdrNetz);
-                AdrProj = Convert.ToBoolean(C?.boolAdrProj);
-                AdrZert = Convert.ToBoolean(C?.boolAdrZert);
-                AdrZugang = Convert.ToBoolean(C?.boolAdrZugang);
-                AdrZuord = Convert.ToBoolean(C?.boolAdrZuord);
-                AktEMail = Convert.ToBoolean(C?.boolAktEMail);
-                AktMicro = Convert.ToBoolean(C?.boolAktMicro);
-                AktTel = Convert.ToBoolean(C?.boolAktTel);
-                AktWord = Convert.ToBoolean(C?.boolAktWord);
-                GlobalArch = Convert.ToBoolean(C?.boolGlobalArch);
-                GlobalMaps = Convert.ToBoolean(C?.boolGlobalMaps);
-                StammLand = Convert.ToBoolean(C?.boolStammLand);
-                StammZahlart = Convert.ToBoolean(C?.boolStammZahlart);
-                Ordner = Convert.ToBoolean(C?.boolOrdner);
+                DSAdd = Convert.ToBoolean(Zugriff?.boolAdrAdd);
+                DSDel = Convert.ToBoolean(Zugriff?.boolAdrDel);
+                DSEdit = Convert.ToBoolean(Zugriff?.boolAdrEdit);
+                AdrGebInfo = Convert.ToBoolean(Zugriff?.boolAdrGebInfo);
+                AdrArchiv = Convert.ToBoolean(Zugriff?.boolAdrArchiv);
+                AdrAdrArt = Convert.ToBoolean(Zugriff?.boolAdrAdrArt);
+                AdrAkt = Convert.ToBoolean(Zugriff?.boolAdrAkt);
+                AdrAP = Convert.ToBoolean(Zugriff?.boolAdrAP);
+                AdrArch = Convert.ToBoolean(Zugriff?.boolAdrArch);
+                AdrBank = Convert.ToBoolean(Zugriff?.boolAdrBank);
+                AdrBem = Convert.ToBoolean(Zugriff?.boolAdrBem);
+                AdrDatei = Convert.ToBoolean(Zugriff?.boolAdrDatei);
+                AdrDSGVO = Convert.ToBoolean(Zugriff?.boolAdrDSGVO);
+                AdrDup = Convert.ToBoolean(Zugriff?.boolAdrDup);
+                AdrGespInfo = Convert.ToBoolean(Zugriff?.boolAdrGespInfo);
+                AdrNetz = Convert.ToBoolean(Zugriff?.boolAdrNetz);
+                AdrProj = Convert.ToBoolean(Zugriff?.boolAdrProj);
+                AdrZert = Convert.ToBoolean(Zugriff?.boolAdrZert);
+                AdrZugang = Convert.ToBoolean(Zugriff?.boolAdrZugang);
+                AdrZuord = Convert.ToBoolean(Zugriff?.boolAdrZuord);
+                AktEMail = Convert.ToBoolean(Zugriff?.boolAktEMail);
+                AktMicro = Convert.ToBoolean(Zugriff?.boolAktMicro);
+                AktTel = Convert.ToBoolean(Zugriff?.boolAktTel);
+                AktWord = Convert.ToBoolean(Zugriff?.boolAktWord);
+                GlobalArch = Convert.ToBoolean(Zugriff?.boolGlobalArch);
+                GlobalMaps = Convert.ToBoolean(Zugriff?.boolGlobalMaps);
+                StammLand = Convert.ToBoolean(Zugriff?.boolStammLand);
+                StammZahlart = Convert.ToBoolean(Zugriff?.boolStammZahlart);
+                Ordner = Convert.ToBoolean(Zugriff?.boolOrdner);
 
                 // Hidden keeps the layout space of GebInfo, so the rest of the form does not move
                 // when the birthday info is not shown.
@@ -109,7 +109,7 @@ namespace CalreVio
 
                 // This query runs in the same context, after the general rights and the visibility
                 // change have already been applied.
-                var C_Module = Entities.tblStammPersZugriffModule.Where(p => p.lngUser == User).Select(p => new
+                var ZugriffModule = Entities.tblStammPersZugriffModule.Where(p => p.lngUser == User).Select(p => new
                 {
                     p.boolLeihAdr,
                     p.boolFBAdrFibu,
@@ -122,15 +122,15 @@ namespace CalreVio
                 }).FirstOrDefault();
 
                 // The same holds for a user with no row in tblStammPersZugriffModule.
-                LeihAdr = Convert.ToBoolean(C_Module?.boolLeihAdr);
-                FBAdrFibu = Convert.ToBoolean(C_Module?.boolFBAdrFibu);
-                FBAdrPPTKJP = Convert.ToBoolean(C_Module?.boolFBAdrPPTKJP);
-                FBAdrPrkt = Convert.ToBoolean(C_Module?.boolFBAdrPrkt);
-                FBAdrPrktTln = Convert.ToBoolean(C_Module?.boolFBAdrPrktTln);
-                FBAdrSup = Convert.ToBoolean(C_Module?.boolFBAdrSup);
+                LeihAdr = Convert.ToBoolean(ZugriffModule?.boolLeihAdr);
+                FBAdrFibu = Convert.ToBoolean(ZugriffModule?.boolFBAdrFibu);
+                FBAdrPPTKJP = Convert.ToBoolean(ZugriffModule?.boolFBAdrPPTKJP);
+                FBAdrPrkt = Convert.ToBoolean(ZugriffModule?.boolFBAdrPrkt);
+                FBAdrPrktTln = Convert.ToBoolean(ZugriffModule?.boolFBAdrPrktTln);
+                FBAdrSup = Convert.ToBoolean(ZugriffModule?.boolFBAdrSup);
                 // The column boolFBAdrTerm is stored in the field FBAdrTer.
-                FBAdrTer = Convert.ToBoolean(C_Module?.boolFBAdrTerm);
-                FBAdrKursBreak = Convert.ToBoolean(C_Module?.boolFBAdrKursBreak);
+                FBAdrTer = Convert.ToBoolean(ZugriffModule?.boolFBAdrTerm);
+                FBAdrKursBreak = Convert.ToBoolean(ZugriffModule?.boolFBAdrKursBreak);
 
             }
         }
