@@ -101,7 +101,8 @@ namespace CalreVio
         // The export data is whatever the grid currently holds, as filled by dgDatenFill when the
         // window loads. Every row in the grid becomes one merge record.
         ListLabel listLabel1 = new ListLabel() { LicensingInfo = "<LL_LICENSING_INFO>", DataSource = this.dgDaten.ItemsSource };
-        // The spreadsheet is written to a fixed path that OpenDataSource below reopens as the merge source.
+        // The spreadsheet is written to a fixed path that OpenDataSource below reopens as the
+        // merge source.
         // Both paths must stay identical, and the export must finish before Word opens the file.
         ExportConfiguration exportConfiguration = new ExportConfiguration(LlExportTarget.Xltx, "c:\\rwedv\\export.xlsx", LLPfad + "Export\\Export.lst");
         listLabel1.ExportOptions.Add(LlExportOption.AutoPageNumbersUpdate, "0");

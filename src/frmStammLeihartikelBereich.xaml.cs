@@ -445,17 +445,11 @@ namespace CalreVio
                                 DatenTankEdit = p.boolLeihStammEdit,
                             };
                 var TabelleQuery = Query.FirstOrDefault();
-                DSAdd = false;
-                DSDel = false;
-                DSEdit = false;
-                if (TabelleQuery != null)
-                {
-                    // Convert.ToBoolean turns a null value into false, so a missing right counts as
-                    // not granted.
-                    DSAdd = Convert.ToBoolean(TabelleQuery.DatenTankAdd);
-                    DSDel = Convert.ToBoolean(TabelleQuery.DatenTankDel);
-                    DSEdit = Convert.ToBoolean(TabelleQuery.DatenTankEdit);
-                }
+                // Convert.ToBoolean turns a null value into false, so a missing right, or a user
+                // without a rights row, counts as not granted.
+                DSAdd = Convert.ToBoolean(TabelleQuery?.DatenTankAdd);
+                DSDel = Convert.ToBoolean(TabelleQuery?.DatenTankDel);
+                DSEdit = Convert.ToBoolean(TabelleQuery?.DatenTankEdit);
             }
         }
         #endregion

@@ -622,16 +622,13 @@ namespace CalreVio
         /// <summary>
         /// Clears the audit lock (boolGoBD) of this order in the database first and then updates
         /// the checkbox, so the window shows the lock state only once it has been stored. Item
-        /// deletes are allowed again afterwards. txtNr must contain a saved order number.
+        /// deletes are allowed again afterwards. Without a saved order it only shows a notice.
         /// </summary>
         private void cmdGoDB_Click(object sender, RoutedEventArgs e)
         {
+            // An unsaved order has no number; it stays 0 and finds no row below.
             int ID;
-            if (!int.TryParse(txtNr.Text, out ID))
-            {
-                MessageBox.Show("Sie haben keinen gespeicherten Datensatz ausgewählt!", "HINWEIS!", MessageBoxButton.OK, MessageBoxImage.Information);
-                return;
-            }
+            int.TryParse(txtNr.Text, out ID);
 
             using (EntitiesString = new EvdaTroEntities())
             {
