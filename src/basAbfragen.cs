@@ -179,13 +179,18 @@ namespace CalreVio
         public static string gFakturaNrKreis(string Bereich, string Titel)
         {
             using (var ef = new EvdaTroEntities())
+            using (var Transaktion = ef.Database.BeginTransaction())
             {
+                // The row is locked first, so a second workstation waits here until this one has
+                // saved the next number, and then reads that.
+                ef.Database.ExecuteSqlCommand("UPDATE tblStammFakturaNrKreis SET intBereichNr = intBereichNr WHERE strBereich = @p0 AND strTitel = @p1", Bereich, Titel);
                 //Fakturanummer
                 var tblStammFakturaNrKreis = ef.tblStammFakturaNrKreis.Where(p => p.strBereich == Bereich && p.strTitel == Titel).FirstOrDefault();
                 var getAktuelleNr = tblStammFakturaNrKreis.intBereichNr;
                 tblStammFakturaNrKreis.intBereichNr = getAktuelleNr + 1;
                 // Saved before returning, so the next call reads the incremented value.
                 ef.SaveChanges();
+                Transaktion.Commit();
 
                 return getAktuelleNr.ToString();
             }

@@ -69,6 +69,12 @@ namespace CalreVio.Tests
             Assert.Equal("1005", basAbfragen.gFakturaNrKreis("Test", "Standard"));
             Assert.Equal("1006", basAbfragen.gFakturaNrKreis("Test", "Standard"));
             Assert.Throws<NullReferenceException>(() => basAbfragen.gFakturaNrKreis("Test", "Fehlt"));
+
+            // Two workstations asking at once get different numbers.
+            Datenbank.Sql("INSERT INTO tblStammFakturaNrKreis (strBereich, strTitel, intBereichNr) VALUES ('Test', 'Zwei', 1)");
+            var Nrn = new System.Collections.Concurrent.ConcurrentBag<string>();
+            System.Threading.Tasks.Parallel.For(0, 40, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 2 }, i => Nrn.Add(basAbfragen.gFakturaNrKreis("Test", "Zwei")));
+            Assert.Equal(40, Nrn.Distinct().Count());
         }
 
         [Fact]
